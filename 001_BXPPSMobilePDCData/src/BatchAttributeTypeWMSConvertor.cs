@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+
+namespace BXPPSMobilePDCData
+{
+    /// <summary>
+    /// None is 0, so an unset value reads as None.
+    /// </summary>
+    public enum BatchAttributeTypeWMSConvertor{
+        None,
+        Date,
+        Double,
+        Integer,
+        String,
+        List,
+    }
+}
