@@ -12,7 +12,7 @@ namespace VelviVan {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DMKSoftware.CodeGenerators.Tools.StronglyTypedResourceBuilderEx", "4.858.5549.19504")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=true)]
-    public class LocalizedStrings {
+    public class L {
         
         // Static fields
         public static global::System.Resources.ResourceManager _resourceManager;        
@@ -39,7 +39,7 @@ namespace VelviVan {
                             // therefore sees either null or a fully constructed manager.
                             // "VelviVan.L" is the base name looked up in this class's assembly, so
                             // renaming or moving the embedded resources breaks every lookup here.
-                            global::System.Threading.Interlocked.Exchange(ref _resourceManager, new global::System.Resources.ResourceManager("VelviVan.L", typeof(LocalizedStrings).Assembly));
+                            global::System.Threading.Interlocked.Exchange(ref _resourceManager, new global::System.Resources.ResourceManager("VelviVan.L", typeof(L).Assembly));
                         }
                     }
                     finally {
