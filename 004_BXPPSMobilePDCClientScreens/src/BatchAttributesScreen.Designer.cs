@@ -5,7 +5,6 @@ using BXMobileClientFramework.Controls;
 using BXMobileClientFramework.WinForm.ScreenElement;
 using System.Drawing;
 using System.Windows.Forms;
-using BXPPSMobilePDCClient.ControlHelpers;
 using PeltaLio.Screens;
 
 namespace BXPPSMobilePDCClient.Screens

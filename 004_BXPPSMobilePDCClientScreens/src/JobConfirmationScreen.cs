@@ -11,7 +11,6 @@ using PeltaLio.EventInterfaces;
 using BXPPSMobilePDCData;
 using VelviVan;
 using BXMobileClientFramework.Utilities;
-using BXPPSMobilePDCClientServices.BOCreators;
 
 namespace BXPPSMobilePDCClient.Screens
 {

@@ -7,15 +7,12 @@ using BXMobileClientFramework.Controls;
 using BXMobileClientFramework.Utilities;
 
 using PeltaLio;
-using PeltaLio.Managers;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
 
-using BXPPSMobilePDCClientServices.Managers;
 
 using BXPPSMobilePDCData;
 using VelviVan;
-using BXPPSMobilePDCServices.Managers;
 using System.Drawing;
 
 namespace BXPPSMobilePDCClient.Screens

@@ -5,7 +5,6 @@ using BXMobileClientFramework.Utilities;
 using PeltaLio;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using BXPPSMobilePDCClientServices.Api;
 using BXPPSMobilePDCData;
 using VelviVan;
 

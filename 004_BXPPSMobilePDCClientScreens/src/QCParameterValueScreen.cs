@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PeltaLio;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using PeltaLio.Services;
 using AppLogicBaseInterfaces;
 using BLServicesBaseInterfaces;
 using BXPPSMobilePDCData;

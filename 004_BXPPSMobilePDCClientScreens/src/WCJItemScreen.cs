@@ -4,12 +4,8 @@ using BXMobileClientFramework.Controls;
 using BXMobileClientFramework.UI;
 using BXMobileClientFramework.Utilities;
 using PeltaLio;
-using PeltaLio.ChooserServices;
-using PeltaLio.ChooserServices.Services;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using BXPPSMobilePDCClientServices.WinForm.ChooserServices;
-using BXPPSMobilePDCClientServices.WinForm.ChooserServices.Services;
 using BXPPSMobilePDCData;
 
 namespace BXPPSMobilePDCClient.Screens
