@@ -39,6 +39,7 @@ namespace PeltaLio
         internal Screens.IWCLoginScreen WCLoginScreen { get; set; }
         internal Screens.IStopJobScreen StopJobScreen { get; set; }
         internal Screens.IStartJobScreen StartJobScreen { get; set; }
+        internal Screens.IMaterialBookingsScreen MaterialBookingsScreen { get; set; }
         internal AdminInfo AdminInfo { get; set; }
         internal Version ClientVersion { get; set; }
         internal Version ServerVersion { get; set; }

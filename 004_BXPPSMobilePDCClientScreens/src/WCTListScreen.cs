@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using AppLogicBaseInterfaces;
+using PeltaLio;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
 using BXPPSMobilePDCData;

@@ -3,8 +3,8 @@ using System.Linq;
 using AppLogicBaseCustomization;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using OBNETECMobilePDCData;
-using OBNETECMobilePDCServices;
+using BXPPSMobilePDCData;
+using BXPPSMobilePDCServices;
 
 namespace PeltaLio.Events
 {

@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using OBNETECMobilePDCServices;
-using OBNETECMobilePDCData;
+using BXPPSMobilePDCServices;
+using BXPPSMobilePDCData;
 
 namespace PeltaLio.Events
 {

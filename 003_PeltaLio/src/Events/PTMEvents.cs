@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using PeltaLio.EventInterfaces;
-using OBNETECMobilePDCServices;
+using BXPPSMobilePDCServices;
 using PeltaLio.Screens;
-using OBNETECMobilePDCData;
+using BXPPSMobilePDCData;
 
 namespace PeltaLio.Events
 {
@@ -192,7 +192,7 @@ namespace PeltaLio.Events
 				//Check if the user can logout, pending operations block logout
                 if (action == false && AL.Configuration.PTMDisableLeaveOnPendingOperations)
                 {
-                    List<PendingOperation> pendingOperations = proxy.Instance.GetActivePendingOperations(BLRequestCtx, AL.PTMEmployee.EmpNumber);
+                    List<Operation> pendingOperations = proxy.Instance.GetActivePendingOperations(BLRequestCtx, AL.PTMEmployee.EmpNumber);
                     if (pendingOperations.Count != 0)
                     {
                         ShowErrorMessage("ThereAreOpenPDCBookings");

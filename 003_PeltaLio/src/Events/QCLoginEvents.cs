@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using PeltaLio.EventInterfaces;
-using OBNETECMobilePDCServices;
+using BXPPSMobilePDCServices;
 using PeltaLio.Screens;
-using OBNETECMobilePDCData;
+using BXPPSMobilePDCData;
 
 namespace PeltaLio.Events
 {

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
-using OBNETECMobilePDCData;
-using OBNETECMobilePDCServices;
+using BXPPSMobilePDCData;
+using BXPPSMobilePDCServices;
 using AppLogicBaseCustomization;
 
 namespace PeltaLio.Events

@@ -7,8 +7,8 @@ namespace PeltaLio.Events
 	using AppLogicBaseCustomization;
 	using PeltaLio.EventInterfaces;
 	using PeltaLio.Screens;
-	using OBNETECMobilePDCData;
-	using OBNETECMobilePDCServices;
+	using BXPPSMobilePDCData;
+	using BXPPSMobilePDCServices;
 
 	/// <summary>
 	/// Implementation of the ISimpleChooserEvents.

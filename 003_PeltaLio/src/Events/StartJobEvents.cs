@@ -5,7 +5,6 @@ using System.Linq;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
 using BXPPSMobilePDCData;
-using PeltaLio.Model;
 
 namespace PeltaLio.Events
 {

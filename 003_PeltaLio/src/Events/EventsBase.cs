@@ -1,0 +1,81 @@
+using System;
+using BLServicesBaseInterfaces;
+using PeltaLio.Screens;
+
+namespace PeltaLio.Events
+{
+	/// <summary>
+	/// Base of every events class: it keeps the screen and gives the application logic, the user
+	/// interface and the request context, the translated messages and the time-out logout.
+	/// </summary>
+	public abstract class EventsBase
+	{
+		protected IBXPPSMobilePDCScreenBase Screen { get; private set; }
+
+		protected AppLogic AL
+		{
+			get { return AppLogic.Me; }
+		}
+
+		protected IUIConnector UI
+		{
+			get { return AL.UIConnector; }
+		}
+
+		protected BLRequestContext BLRequestCtx
+		{
+			get { return AL.BLRequestCtx; }
+		}
+
+		/// <summary>
+		/// When false, a time-out of the screen does not log the employee out.
+		/// </summary>
+		protected virtual bool TimeOutEnabled
+		{
+			get { return true; }
+		}
+
+		protected EventsBase(IBXPPSMobilePDCScreenBase screen)
+		{
+			Screen = screen;
+		}
+
+		public virtual void OnLoad()
+		{
+		}
+
+		public virtual void OnUnload()
+		{
+		}
+
+		/// <summary>
+		/// Logs the employee out; AL.TimeOut reads the employee, so nothing happens without one.
+		/// </summary>
+		public virtual void OnTimeOut()
+		{
+			if (TimeOutEnabled && AL.Employee != null) AL.TimeOut();
+		}
+
+		#region Messages
+		protected void ShowErrorMessage(string messageId, params object[] args)
+		{
+			UI.ShowErrorMessage(UI.TranslateText(messageId, args));
+		}
+
+		protected void ShowWarningMessage(string messageId, params object[] args)
+		{
+			UI.ShowWarningMessage(UI.TranslateText(messageId, args));
+		}
+
+		protected void ShowInformationMessage(string messageId, params object[] args)
+		{
+			UI.ShowInformationMessage(UI.TranslateText(messageId, args));
+		}
+
+		protected void HandleException(Exception exc)
+		{
+			UI.HandleException(exc);
+		}
+		#endregion
+	}
+}

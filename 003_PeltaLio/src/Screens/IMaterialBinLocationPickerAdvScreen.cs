@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using BXPPSMobilePDCData;
+
+namespace PeltaLio.Screens
+{
+	/// <summary>
+	/// What the Material Bin Location Picker Adv screen offers its events.
+	/// </summary>
+	public interface IMaterialBinLocationPickerAdvScreen : IBXPPSMobilePDCScreenBase, AppLogicBaseInterfaces.IMScreenServices, AppLogicBaseCustomization.IMScreenCustomizationServices, IChooserParent
+	{
+		void UpdateQuantityFields(int selectedQuantity, int totalQuantity, string uom);
+		void CloseScreen();
+		void DisableControlsInViewMode();
+		void SetListDataSource(List<PDCBinLocation> binLocations);
+		void SetInformationTextBoxes(PDCMaterial currentMaterial, PDCBooking pdcBooking);
+		void SetUoMText(string mainProductUoM);
+		void SetBinLocation(string binLocation);
+		BinLocation GetBinLocation();
+		void SetQuantityField(decimal quantity);
+		void SelectBinLocation(PDCBinLocation item);
+		void ClearBinLocationField();
+		void AddBinLocationItem(PDCBinLocation item);
+		void RemoveBinLocationItem(PDCBinLocation item);
+	}
+}

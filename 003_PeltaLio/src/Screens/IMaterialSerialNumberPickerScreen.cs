@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using BXPPSMobilePDCData;
+
+namespace PeltaLio.Screens
+{
+	/// <summary>
+	/// What the Material Serial Number Picker screen offers its events.
+	/// </summary>
+	public interface IMaterialSerialNumberPickerScreen : IBXPPSMobilePDCScreenBase, AppLogicBaseInterfaces.IMScreenServices, AppLogicBaseCustomization.IMScreenCustomizationServices
+	{
+		void ClearSerialNumberField();
+		void FocusOnSerialNumberField();
+		void UpdateQuantityFields(int selectedQuantity, int totalQuantity, string uom);
+		void SelectSerialBatchItem(SerialBatchItem item);
+		void CloseScreen();
+		void DisableControlsInViewMode();
+		void SetListDataSource(List<SerialBatchItem> serialItems);
+		void SetInformationTextBoxes(PDCMaterial currentMaterial);
+	}
+}
