@@ -14,5 +14,14 @@ namespace BXPPSMobilePDCData
         Integer,
         String,
         List,
+        Bool,
+        Char,
+        /// <summary>
+        /// Other names of the types above, as the WMS spells them.
+        /// </summary>
+        DateTime = Date,
+        Long = Integer,
+        Alpha = String,
+        ValidValues = List,
     }
 }

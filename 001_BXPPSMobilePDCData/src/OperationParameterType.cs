@@ -14,6 +14,17 @@ namespace BXPPSMobilePDCData
         Integer,
         String,
         Time,
-        ValidValue
+        ValidValue,
+        /// <summary>
+        /// Other names of the types above, as the screens spell them.
+        /// </summary>
+        YesNo = Boolean,
+        Bool = Boolean,
+        DateTime = Date,
+        Decimal = Float,
+        Int = Integer,
+        Text = String,
+        TimeSpan = Time,
+        ValidValues = ValidValue
     }
 }

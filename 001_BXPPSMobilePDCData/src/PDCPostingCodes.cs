@@ -28,6 +28,14 @@ namespace BXPPSMobilePDCData
         ResumeJob,
         ResumeSetup,
         ResumeTeardown,
-        StartTravel = 128
+        StartTravel = 128,
+        /// <summary>
+        /// Other names of the codes above. The simple start books Setup (start of setup), Logoff
+        /// (end of setup) and Login (start of job).
+        /// </summary>
+        Travel = StartTravel,
+        Setup = StartSetup,
+        Logoff = CompletedSetup,
+        Login = StartJob
     }
 }

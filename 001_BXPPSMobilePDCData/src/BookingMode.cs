@@ -1,0 +1,11 @@
+namespace BXPPSMobilePDCData
+{
+    public enum BookingMode
+    {
+        Start,
+        Partial,
+        Stop,
+        Modify,
+        View
+    }
+}
