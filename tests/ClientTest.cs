@@ -40,12 +40,16 @@ namespace Tests
         public void StartClient()
         {
             Server = PDCServer.PDCServer.Load(Path.Combine(TestContext.CurrentContext.TestDirectory, "seed.json"), Legacy);
+            Seed(Data);
             myHost = StartServer(Server);
             UI = new UIConnector(true, false);
             UI.MainForm.Show();
             AppLogic.StartUp(UI);
             Invoke(UI.MainForm.ActiveScreen, "OnSplashTimerTick", null, EventArgs.Empty);
         }
+
+        /// <summary>Changes the server's data (e.g. its configuration) before the client starts.</summary>
+        protected virtual void Seed(PDCData data) { }
 
         [TearDown]
         public void StopClient()
