@@ -20,6 +20,10 @@ namespace BXPPSMobilePDCData
         private string uiEmployeeName;
         private string uiWorkCenterName;
         private string uiState;
+        private int number;
+        private int employeeID;
+        private string reasonCode;
+        private string entryTypeCode;
         public string WorkCenterCode
         {
             get => workCenterCode;
@@ -84,6 +88,29 @@ namespace BXPPSMobilePDCData
         {
             get => uiState;
             set => uiState = value;
+        }
+        /// <summary>
+        /// Given by the server when the entry is first saved; 0 for a new one.
+        /// </summary>
+        public int Number
+        {
+            get => number;
+            set => number = value;
+        }
+        public int EmployeeID
+        {
+            get => employeeID;
+            set => employeeID = value;
+        }
+        public string ReasonCode
+        {
+            get => reasonCode;
+            set => reasonCode = value;
+        }
+        public string EntryTypeCode
+        {
+            get => entryTypeCode;
+            set => entryTypeCode = value;
         }
     }
 }

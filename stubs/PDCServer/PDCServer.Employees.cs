@@ -1,4 +1,5 @@
 // Stand-in for the business server, which can't be had: employees and personal time management.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLServicesBaseInterfaces;
@@ -46,6 +47,28 @@ namespace PDCServer
         public List<Reason> QueryAllReasons(BLRequestContext ctx)
         {
             return CopyAll(Data.Reasons);
+        }
+
+        /// <summary>
+        /// A day is a working day when it has a clock-in: from its first clock-in to its last clock-out
+        /// (the last record when there is none); InfoText2 names the reasons given that day.
+        /// </summary>
+        public List<PTMLog> QueryPTMLog(BLRequestContext ctx, int empNumber, DateTime dateFrom, DateTime dateTo)
+        {
+            List<PTMLog> result = new List<PTMLog>();
+            for (DateTime day = dateTo.Date; day >= dateFrom.Date; day = day.AddDays(-1))
+            {
+                List<PTMRecord> records = Data.PTMRecords.Where(r => r.EmployeeID == empNumber && r.Date.Date == day).OrderBy(r => r.Time).ToList();
+                PTMLog log = new PTMLog { Date = day, IsWorkingDay = records.Any(r => r.Action) };
+                if (log.IsWorkingDay)
+                {
+                    log.StartTime = records.First(r => r.Action).Time;
+                    log.EndTime = (records.LastOrDefault(r => !r.Action && r.Time > log.StartTime) ?? records.Last()).Time;
+                }
+                log.InfoText2 = string.Join(", ", records.Where(r => !string.IsNullOrEmpty(r.ReasonName)).Select(r => r.ReasonName));
+                result.Add(log);
+            }
+            return result;
         }
         #endregion
     }

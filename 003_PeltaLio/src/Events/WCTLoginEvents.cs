@@ -1,57 +1,29 @@
-using System;
-using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
 
 namespace PeltaLio.Events
 {
 	/// <summary>
-	/// Implementation of the IWCLoginEvents.
+	/// Implementation of the IWCLoginEvents for the work-center tickets.
 	/// </summary>
-	// TODO: filled by its job's issue
-	public class WCTLoginEvents : EventsBase, IWCLoginEvents
+	public class WCTLoginEvents : WCJLoginEvents
 	{
-		protected new IWCLoginScreen Screen
+		protected override bool OtherModulesEnabled
 		{
-			get { return (IWCLoginScreen)base.Screen; }
+			get { return AL.Configuration.PDCEnabled || AL.Configuration.PTMEnabled || AL.Configuration.QCEnabled || AL.Configuration.WMEnabled || AL.Configuration.WCJEnabled; }
 		}
 
+		/// <summary>
+		/// Creates a new instance.
+		/// </summary>
+		/// <param name="screen">screen to which this event belongs</param>
 		public WCTLoginEvents(IWCLoginScreen screen)
 			: base(screen)
 		{
 		}
 
-		public override void OnLoad()
+		protected override void OpenList()
 		{
-			base.OnLoad();
-		}
-
-		public void OnActivate()
-		{
-		}
-
-		public override void OnUnload()
-		{
-			base.OnUnload();
-		}
-
-		public void OnEmployeeIDScanned(string employeeID)
-		{
-		}
-
-		public void OnForceButtonLoginPressed()
-		{
-		}
-
-		public void OnClearEmployee()
-		{
-		}
-
-		public void OnButtonLoginPressed()
-		{
-		}
-
-		public void OnBacktToMainMenu()
-		{
+			UI.NewWCTListScreen();
 		}
 	}
 }
