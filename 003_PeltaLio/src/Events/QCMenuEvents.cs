@@ -167,7 +167,7 @@ namespace PeltaLio.Events
 				//Operation must be given...
 				if (operationToQC == null)
 				{
-					UI.ShowErrorMessage("PleaseSelectAnOperationFirst");
+					ShowErrorMessage("PleaseSelectAnOperationFirst");
 					return;
 				}
 
