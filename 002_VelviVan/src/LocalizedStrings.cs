@@ -3633,14 +3633,14 @@ namespace VelviVan {
 
         public static string QuantityOfPlannedFormat(object arg0, object arg1)
         {
-            // Only {0} and {1} are replaced. A {2} in the text is left literal.
-            return ResourceStringFormatReplace(_resourceCulture, QuantityOfPlanned, "{0}", arg0, "{1}", arg1);
+            // The callers put the unit into arg1, so the text's {2} is dropped.
+            return ResourceStringFormatReplace(_resourceCulture, QuantityOfPlanned, "{0}", arg0, "{1}", arg1, " {2}", null);
         }
 
         public static string QuantityOpenAndPlannedFormat(object arg0, object arg1)
         {
-            // Only {0} and {1} are replaced here too. Any {2} in the text is left literal.
-            return ResourceStringFormatReplace(_resourceCulture, QuantityOpenAndPlanned, "{0}", arg0, "{1}", arg1);
+            // The same: the unit is part of arg1 and {2} is dropped.
+            return ResourceStringFormatReplace(_resourceCulture, QuantityOpenAndPlanned, "{0}", arg0, "{1}", arg1, " {2}", null);
         }
 
         public static string RejectedQuantityInfoFormat(object arg0)
@@ -3700,7 +3700,7 @@ namespace VelviVan {
         /// </summary>
         public static string WarehouseUIFormat(string whseCode)
         {
-            return ResourceStringFormatReplace(_resourceCulture, WarehouseUI, "{whseCode}", whseCode);
+            return ResourceStringFormatReplace(_resourceCulture, WarehouseUI, "{0}", whseCode);
         }
 
         public static string YouAreNotAllowedToBookOperationThisWorkCenterFormat(object arg0, object arg1)
