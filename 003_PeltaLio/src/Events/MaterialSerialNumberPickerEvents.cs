@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using BXPPSMobilePDCData;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
@@ -6,15 +8,22 @@ using PeltaLio.Screens;
 namespace PeltaLio.Events
 {
 	/// <summary>
-	/// Implementation of the IMaterialSerialNumberPickerEvents.
+	/// Implementation of the IMaterialSerialNumberPickerEvents: scanning a serial number of the
+	/// material's stock picks it, scanning it again removes it (legacy screen set).
 	/// </summary>
-	// TODO: filled by its job's issue
 	public class MaterialSerialNumberPickerEvents : EventsBase, IMaterialSerialNumberPickerEvents
 	{
 		protected new IMaterialSerialNumberPickerScreen Screen
 		{
 			get { return (IMaterialSerialNumberPickerScreen)base.Screen; }
 		}
+
+		private PDCMaterial Material
+		{
+			get { return AL.SerialBatchPickerCurrentMaterial; }
+		}
+
+		private List<SerialBatchItem> SelectedItems { get; set; }
 
 		public MaterialSerialNumberPickerEvents(IMaterialSerialNumberPickerScreen screen)
 			: base(screen)
@@ -23,7 +32,24 @@ namespace PeltaLio.Events
 
 		public override void OnLoad()
 		{
-			base.OnLoad();
+			try
+			{
+				base.OnLoad();
+				Screen.SetInformationTextBoxes(Material);
+				// Serial numbers of every warehouse, so that one of another warehouse is told apart
+				// from an unknown one.
+				using (PDCService svc = new PDCService())
+					AL.SerialBatchItems = svc.Instance.GetAvailableSerialBatchNumbers(BLRequestCtx, Material.ItemCode, null);
+				SelectedItems = AL.SerialBatchItems.Where(i => Material.SerialBatchNumbers.Any(sb => sb.SerialBatchNumber == i.Number)).ToList();
+				SelectedItems.ForEach(i => i.SelectedQuantity = 1);
+				Screen.SetListDataSource(SelectedItems);
+				UpdateQuantityFields();
+				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public override void OnUnload()
@@ -38,18 +64,89 @@ namespace PeltaLio.Events
 
 		public void OnSerialNumberScanned(string serialNumber)
 		{
-		}
-
-		public void OnProcessSelectedNumbers()
-		{
-		}
-
-		public void OnDeletePressed()
-		{
+			try
+			{
+				if (String.IsNullOrEmpty(serialNumber)) return;
+				SerialBatchItem item = SelectedItems.FirstOrDefault(i => i.Number == serialNumber);
+				if (item != null)
+				{
+					SelectedItems.Remove(item);
+					ShowInformationMessage("SerialNumberRemoved", serialNumber);
+				}
+				else
+				{
+					item = AL.SerialBatchItems.FirstOrDefault(i => i.Number == serialNumber);
+					if (item == null) ShowErrorMessage("NoSerialNumberFoundForNumber", serialNumber);
+					else if (item.Warehouse != Material.WarehouseCode) ShowErrorMessage("SerialBatchNumberMustHaveSameWarehouse", serialNumber);
+					else
+					{
+						item.SelectedQuantity = 1;
+						SelectedItems.Add(item);
+					}
+				}
+				Screen.SetListDataSource(SelectedItems);
+				if (item != null && SelectedItems.Contains(item)) Screen.SelectSerialBatchItem(item);
+				UpdateQuantityFields();
+				Screen.ClearSerialNumberField();
+				Screen.FocusOnSerialNumberField();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public void OnSelectSerialNumber(SerialBatchItem item)
 		{
+			AL.SelectedSerialBatchItem = item;
+		}
+
+		public void OnDeletePressed()
+		{
+			try
+			{
+				if (AL.SelectedSerialBatchItem == null || !SelectedItems.Contains(AL.SelectedSerialBatchItem))
+				{
+					ShowErrorMessage("YouShouldPickASerialNumberFirst");
+					return;
+				}
+				SelectedItems.Remove(AL.SelectedSerialBatchItem);
+				AL.SelectedSerialBatchItem = null;
+				Screen.SetListDataSource(SelectedItems);
+				UpdateQuantityFields();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
+		}
+
+		public void OnProcessSelectedNumbers()
+		{
+			try
+			{
+				if (AL.CurrentPDCBookingBookingMode != BookingMode.View)
+				{
+					if (SelectedItems.Count > (int)Material.PlannedQuantity)
+					{
+						ShowErrorMessage("SerialBatchQuantityError", (int)Material.PlannedQuantity);
+						return;
+					}
+					Material.SerialBatchNumbers = SelectedItems.Select(i => new PDCSerialBatch { SerialBatchNumber = i.Number, Quantity = 1 }).ToList();
+					Material.Quantity = SelectedItems.Count;
+					AL.CollectPDCBinLocationsForCurrentMaterial();
+				}
+				Screen.CloseScreen();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
+		}
+
+		private void UpdateQuantityFields()
+		{
+			Screen.UpdateQuantityFields(SelectedItems.Count, (int)Material.PlannedQuantity, Material.InventoryUoM);
 		}
 	}
 }
