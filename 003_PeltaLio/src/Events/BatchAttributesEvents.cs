@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using BXPPSMobilePDCData;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
@@ -6,9 +8,9 @@ using PeltaLio.Screens;
 namespace PeltaLio.Events
 {
 	/// <summary>
-	/// Implementation of the IBatchAttributesEvents.
+	/// Implementation of the IBatchAttributesEvents: the batch attributes of the selected batch
+	/// number. They are edited as copies, so Cancel drops the changes.
 	/// </summary>
-	// TODO: filled by its job's issue
 	public class BatchAttributesEvents : EventsBase, IBatchAttributesEvents
 	{
 		protected new IBatchAttributesScreen Screen
@@ -21,9 +23,28 @@ namespace PeltaLio.Events
 		{
 		}
 
+		#region Form events
+
 		public override void OnLoad()
 		{
-			base.OnLoad();
+			try
+			{
+				base.OnLoad();
+				PDCSerialBatch batch = AL.SelectedPDCSerialBatch;
+				Screen.SetInformationTextBoxes(AL.CurrentPDCBooking);
+				Screen.SetItemText(AL.SerialBatchPickerCurrentProduct);
+				Screen.SetUoMText(AL.SerialBatchPickerCurrentProduct.InventoryUoM);
+				Screen.SetBatchNumber(batch.SerialBatchNumber);
+				Screen.SetQuantity(batch.Quantity);
+				AL.SelectedBatchAttributes = (batch.BatchAttributes ?? new List<BatchAttribute>()).Select(AL.CopyBatchAttributes).ToList();
+				Screen.SetListDataSource(AL.SelectedBatchAttributes);
+				Screen.SetUpdateableBatchAttributesEnabled(AL.Configuration.UpdateablePDCBatchAttributes);
+				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public override void OnUnload()
@@ -31,20 +52,53 @@ namespace PeltaLio.Events
 			base.OnUnload();
 		}
 
+		#endregion
+
 		public void OnDonePressed()
 		{
+			try
+			{
+				AL.SelectedPDCSerialBatch.BatchAttributes = AL.SelectedBatchAttributes;
+				Screen.CloseScreen();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public void OnCancelPressed()
 		{
+			try
+			{
+				Screen.CloseScreen();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public void OnSetValuePressed()
 		{
+			try
+			{
+				if (AL.SelectedBatchAttribute == null)
+				{
+					ShowErrorMessage("YouShouldPickABatchAttributeFirst");
+					return;
+				}
+				UI.NewBatchAttributePickerScreen();
+			}
+			catch (Exception exc)
+			{
+				UI.HandleException(exc);
+			}
 		}
 
 		public void OnSetSelectedItem(BatchAttribute selectedItem)
 		{
+			AL.SelectedBatchAttribute = selectedItem;
 		}
 	}
 }
