@@ -135,7 +135,10 @@ namespace Tests
             TextBox inner = Field<TextBox>(control, "myTextBox");
             CancelEventArgs args = new CancelEventArgs();
             Invoke(inner, "OnValidating", args);
-            if (!args.Cancel) Invoke(inner, "OnValidated", EventArgs.Empty);
+            if (args.Cancel) return;
+            Invoke(inner, "OnValidated", EventArgs.Empty);
+            // Leaving the field leaves the labelled box too, which some screens listen to.
+            Invoke(control, "OnValidating", new CancelEventArgs());
         }
 
         /// <summary>Focuses a row of a data repeater of the active screen.</summary>
@@ -146,6 +149,13 @@ namespace Tests
         }
 
         protected List<T> Rows<T>(string repeater) => Field<BxDataRepeater>(Active, repeater).DataSource.Cast<T>().ToList();
+
+        /// <summary>Opens the chooser of a field through its "..." button and picks an item.</summary>
+        protected void ChooseFromCFL(string field, Func<object, bool> row)
+        {
+            Invoke(Active, field + "_CFLClick", null, EventArgs.Empty);
+            Choose(row);
+        }
 
         /// <summary>Picks an item in the simple chooser on top, as a double click on its row would.</summary>
         protected void Choose(Func<object, bool> row)

@@ -59,19 +59,7 @@ namespace Tests
 
         protected decimal Stock(string number, string bin) => Data.Stock.Where(s => s.Number == number && s.BinLocation == bin).Sum(s => s.AvailableQuantity);
 
-        /// <summary>Types into a labelled text box and leaves it, for screens that listen to the box itself.</summary>
-        protected void Leave(string textBox, string text)
-        {
-            BxLabelledTextBox control = Field<BxLabelledTextBox>(Active, textBox);
-            control.Text = text;
-            Invoke(control, "OnValidating", new CancelEventArgs());
-        }
-
-        protected void ChooseBinLocation(string textBox, string binLocationCode)
-        {
-            Invoke(Active, textBox + "_CFLClick", null, EventArgs.Empty);
-            Choose(b => ((BinLocation)b).BinLocationCode == binLocationCode);
-        }
+        protected void ChooseBinLocation(string textBox, string binLocationCode) => ChooseFromCFL(textBox, b => ((BinLocation)b).BinLocationCode == binLocationCode);
     }
 
     public class LegacyMaterialTests : MaterialTestBase
@@ -165,15 +153,15 @@ namespace Tests
             StopJob();
             ActiveAs<MaterialsAdvScreen>();
             FocusMaterial("U-FRAME");
-            Leave("TextQuantity", "5");
+            Type("TextQuantity", "5");
             ChooseBinLocation("TextBinLocation", "WH01-A01");
-            Leave("TextBinLocation", "WH01-A01");
-            Leave("TextBinLocation", "WH02-R01");
+            Type("TextBinLocation", "WH01-A01");
+            Type("TextBinLocation", "WH02-R01");
             Assert.That(LastMessage, Is.EqualTo("Bin locations must belong to the same warehouse: 'WH02-R01'"));
-            Leave("TextBinLocation", "XX-99");
+            Type("TextBinLocation", "XX-99");
             Assert.That(LastMessage, Is.EqualTo("Bin location 'XX-99' does not exist"));
             FocusMaterial("M-GREASE");
-            Leave("TextQuantity", "1");
+            Type("TextQuantity", "1");
             Assert.That(LastMessage, Is.EqualTo("Quantity cannot be changed while serial no. or batch no. is selected."));
 
             PDCBooking booking = Book();
@@ -189,11 +177,11 @@ namespace Tests
             FocusMaterial("M-BOLT");
             Click("ButtonBinLocation");
             ActiveAs<MaterialBinLocationPickerAdvScreen>();
-            Leave("TextSelectedQuantity", "20");
+            Type("TextSelectedQuantity", "20");
             ChooseBinLocation("TextBinLocation", "WH01-B01");
-            Leave("TextBinLocation", "WH01-B01");
-            Leave("TextBinLocation", "WH01-A02");
-            Leave("TextSelectedQuantity", "12");
+            Type("TextBinLocation", "WH01-B01");
+            Type("TextBinLocation", "WH01-A02");
+            Type("TextSelectedQuantity", "12");
             Assert.That(LastMessage, Is.EqualTo("Booked quantity exceeds available quantity: '10.00'"));
             Click("ButtonDone");
             ActiveAs<MaterialsAdvScreen>();
@@ -230,13 +218,13 @@ namespace Tests
             ActiveAs<MaterialBatchNumberPickerAdvScreen>();
             Type("TextBatch", "GR-2401");
             Assert.That(Rows<SerialBatchItem>("DataBatches").Single().SelectedQuantity, Is.EqualTo(0.3m), "the remaining quantity from the fullest bin");
-            Leave("TextBatchQuantity", "0.2");
+            Type("TextBatchQuantity", "0.2");
             Click("ButtonSplit");
             ChooseBinLocation("TextBinLocation", "WH01-A02");
-            Leave("TextBinLocation", "WH01-A02");
-            Leave("TextBatchQuantity", "2.5");
+            Type("TextBinLocation", "WH01-A02");
+            Type("TextBatchQuantity", "2.5");
             Assert.That(LastMessage, Is.EqualTo("Quantity must be non-negative and must not be greater than available quantity (2.00)"));
-            Leave("TextBatchQuantity", "0.1");
+            Type("TextBatchQuantity", "0.1");
             Click("ButtonDone");
 
             PDCBooking booking = Book();

@@ -60,17 +60,6 @@ namespace Tests
         /// Types into a field and leaves it for another control: the text box validates, and so does
         /// the field around it (some screens listen to that one).
         /// </summary>
-        protected void Enter(string textBox, string text)
-        {
-            Type(textBox, text);
-            Invoke(Field<BxLabelledTextBox>(Active, textBox), "OnValidating", new CancelEventArgs());
-        }
-
-        protected void ChooseFromCFL(string field, Func<object, bool> row)
-        {
-            Invoke(Active, field + "_CFLClick", null, EventArgs.Empty);
-            Choose(row);
-        }
     }
 
     public class ProductTests : ProductTestBase
@@ -82,7 +71,7 @@ namespace Tests
             ActiveAs<ProductsAdvScreen>();
             Click("ButtonSerialBatch");
             ActiveAs<ProductSerialNumbersAdvScreen>();
-            Enter("TextBinLocation", "WH02-R01");
+            Type("TextBinLocation", "WH02-R01");
             Type("TextSerial", "PX-1");
             Assert.That(LastMessage, Is.EqualTo("Bin locations must belong to the same warehouse: 'WH02-R01'"));
             ChooseFromCFL("TextBinLocation", b => ((BinLocation)b).BinLocationCode == "WH01-A02");
@@ -126,9 +115,9 @@ namespace Tests
             ActiveAs<ProductBatchNumbersAdvScreen>();
             Assert.That(Field<BxLabelledTextBox>(Active, "TextBatch").Text, Is.EqualTo("PA-2502"), "the production order's batch");
             Type("TextBatch", "PA-2502");
-            Enter("TextBatchQuantity", "95");
+            Type("TextBatchQuantity", "95");
             Assert.That(LastMessage, Is.EqualTo("Quantity exceeds booked quantity:90.00"));
-            Enter("TextBatchQuantity", "90");
+            Type("TextBatchQuantity", "90");
             Click("ButtonBatchAttributes");
             Click("ButtonCancel");
             Click("ButtonDone");
@@ -148,7 +137,7 @@ namespace Tests
             Click("ButtonDone");
             Type("TextBatch", "PA-2503");
             Click("ButtonRejected");
-            Enter("TextBatchQuantity", "10");
+            Type("TextBatchQuantity", "10");
             Click("ButtonDone");
             Click("ButtonDone");
 
@@ -167,19 +156,19 @@ namespace Tests
             Type("TextRejectedQuantity", "2");
             Click("ButtonBinLocation");
             ActiveAs<ProductBinLocationPickerAdvScreen>();
-            Enter("TextBinLocation", "WH01-A01");
-            Enter("TextSelectedQuantity", "3");
-            Enter("TextBinLocation", "WH02-R01");
+            Type("TextBinLocation", "WH01-A01");
+            Type("TextSelectedQuantity", "3");
+            Type("TextBinLocation", "WH02-R01");
             Assert.That(LastMessage, Is.EqualTo("Bin locations must belong to the same warehouse: 'WH02-R01'"));
-            Enter("TextBinLocation", "WH01-A02");
-            Enter("TextSelectedQuantity", "4");
+            Type("TextBinLocation", "WH01-A02");
+            Type("TextSelectedQuantity", "4");
             Assert.That(LastMessage, Is.EqualTo("Quantity exceeds booked quantity:5.00"));
             Click("ButtonDone");
 
             ActiveAs<ProductsAdvScreen>();
             Focus("DataProducts", p => ((PDCProduct)p).ProductCode == "B-SCRAP");
             Type("TextQuantity", "0.6");
-            Enter("TextBinLocation", "WH01-B01");
+            Type("TextBinLocation", "WH01-B01");
             Click("ButtonDone");
 
             PDCBooking stored = Send();
@@ -219,33 +208,33 @@ namespace Tests
             Stop("OP2001", 90, 10);
             ActiveAs<ProductBatchNumbersScreen>();
             Type("TextBatch", "PA-1");
-            Enter("TextBatchQuantity", "60");
+            Type("TextBatchQuantity", "60");
             Click("ButtonAdd");
             Type("TextBatch", "PA-2");
-            Enter("TextBatchQuantity", "40");
+            Type("TextBatchQuantity", "40");
             Click("ButtonAdd");
             Assert.That(LastMessage, Is.EqualTo("Quantity exceeds booked quantity:90.00"));
             Field<BxLabelledCheckBox>(Active, "CheckRejected").Value = true;
             Type("TextBatch", "PA-2");
-            Enter("TextBatchQuantity", "10");
+            Type("TextBatchQuantity", "10");
             Click("ButtonAdd");
             Click("ButtonDone");
             Assert.That(LastMessage, Is.EqualTo("Sum of selected batch number quantities must be equal or non-greater than 100.00."));
             Click("ButtonDelete");
             Focus("DataBatches", b => ((PDCSerialBatch)b).SerialBatchNumber == "PA-1");
-            Enter("TextBatchQuantity", "90");
+            Type("TextBatchQuantity", "90");
             Click("ButtonUpdate");
             Field<BxLabelledCheckBox>(Active, "CheckRejected").Value = true;
             Type("TextBatch", "PA-3");
-            Enter("TextBatchQuantity", "10");
+            Type("TextBatchQuantity", "10");
             Click("ButtonAdd");
             Click("ButtonDone");
 
             ActiveAs<ByProductsScreen>();
             ChooseFromCFL("TextBinLocation", b => ((BinLocation)b).BinLocationCode == "WH02-R02");
-            Enter("TextBinLocation", "WH01-A01");
+            Type("TextBinLocation", "WH01-A01");
             Assert.That(LastMessage, Is.EqualTo("Bin locations must belong to the same warehouse: 'WH01-A01'"));
-            Enter("TextBinLocation", "WH02-R02");
+            Type("TextBinLocation", "WH02-R02");
             Type("TextQuantity", "2");
             Click("ButtonUpdate");
             Click("ButtonDone");
@@ -263,9 +252,9 @@ namespace Tests
             Type("TextProduct", "P-NONE");
             Assert.That(LastMessage, Is.EqualTo("Invalid product code."));
             Type("TextProduct", "B-SCRAP");
-            Enter("TextBinLocation", "WH01-Z9");
+            Type("TextBinLocation", "WH01-Z9");
             Assert.That(LastMessage, Is.EqualTo("Bin location 'WH01-Z9' does not exist"));
-            Enter("TextBinLocation", "WH01-B01");
+            Type("TextBinLocation", "WH01-B01");
             Type("TextQuantity", "0.5");
             Click("ButtonUpdate");
             Type("TextQuantity", "0.1");
