@@ -32,6 +32,9 @@ namespace PDCServer
             || c == PDCPostingCodes.BreakSetup || c == PDCPostingCodes.ResumeSetup;
         internal static bool IsTeardown(PDCPostingCodes c) => c == PDCPostingCodes.StartTeardown || c == PDCPostingCodes.PartialTeardown || c == PDCPostingCodes.CompletedTeardown
             || c == PDCPostingCodes.BreakTeardown || c == PDCPostingCodes.ResumeTeardown;
+        /// <summary>Partial, completing and break bookings carry quantities that count for the operation.</summary>
+        internal static bool BooksQuantity(PDCPostingCodes c) => IsPartial(c) || IsCompleted(c)
+            || c == PDCPostingCodes.BreakJob || c == PDCPostingCodes.BreakSetup || c == PDCPostingCodes.BreakTeardown;
         #endregion
 
         #region Helpers
@@ -148,7 +151,7 @@ namespace PDCServer
 
         #region Bookings
         /// <summary>
-        /// Stores each booking with a new code. Completing and partial bookings add their quantities
+        /// Stores each booking with a new code. Completing, partial and break bookings add their quantities
         /// to the operation and become its last booking; booked material serial/batch numbers leave
         /// the stock, booked product serial/batch numbers (not rejected) enter it with their batch
         /// attributes.
@@ -161,7 +164,7 @@ namespace PDCServer
                 PDCBooking b = StoreBooking(Copy(given));
                 codes.Add(b.Code);
                 Operation op = FindOperation(b.ProductionOrderOperationID) ?? FindOperation(b.ScannedOperationID);
-                if (op != null && (IsPartial(b.PDCBookingCode) || IsCompleted(b.PDCBookingCode)))
+                if (op != null && BooksQuantity(b.PDCBookingCode))
                 {
                     Employee employee = FindEmployee(b.EmployeeID);
                     op.CompletedQuantity += b.CompletedQuantity;

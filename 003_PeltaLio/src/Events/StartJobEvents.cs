@@ -163,14 +163,14 @@ namespace PeltaLio.Events
                             }
                             else if (SelectedWorkCenter != null)
                             {
-                                // The loop refills the kept selection when it is still valid.
-                                // EmptyWorkCenter then runs anyway, after the loop.
+                                // The loop refills the kept selection when it is still valid;
+                                // otherwise the field is emptied.
                                 foreach (var wc in AvailableWorkCenters)
                                 {
                                     if (wc.Code.Equals(SelectedWorkCenter.Code))
                                     {
                                         Screen.FillWorkCenterCode(SelectedWorkCenter);
-                                        break;
+                                        return;
                                     }
                                 }
                                 Screen.EmptyWorkCenter();
