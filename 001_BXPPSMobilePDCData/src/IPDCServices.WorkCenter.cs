@@ -7,7 +7,6 @@ namespace BXPPSMobilePDCServices
     public partial interface IPDCServices
     {
         #region Work-center journal and tickets
-        List<WorkCenter> QueryAllWorkCenters(BLRequestContext ctx);
         /// <summary>The work center's journal entries (all of them for an empty code), newest first.</summary>
         List<WCJItem> QueryWorkCenterJournal(BLRequestContext ctx, string workCenterCode);
         List<WCJReason> QueryWorkCenterJournalReasons(BLRequestContext ctx);

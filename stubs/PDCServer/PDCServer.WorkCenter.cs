@@ -20,8 +20,6 @@ namespace PDCServer
     public partial class PDCServer
     {
         #region Work-center journal and tickets
-        public List<WorkCenter> QueryAllWorkCenters(BLRequestContext ctx) => CopyAll(Data.WorkCenters);
-
         public List<WCJItem> QueryWorkCenterJournal(BLRequestContext ctx, string workCenterCode)
         {
             return Data.JournalEntries.Where(e => string.IsNullOrEmpty(workCenterCode) || Same(e.WorkCenterCode, workCenterCode))

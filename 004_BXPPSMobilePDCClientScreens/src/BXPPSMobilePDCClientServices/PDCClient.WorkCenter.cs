@@ -6,7 +6,6 @@ namespace BXPPSMobilePDCClientServices
 {
     public partial class PDCClient
     {
-        public List<WorkCenter> QueryAllWorkCenters(BLRequestContext ctx) => Call<List<WorkCenter>>(nameof(QueryAllWorkCenters));
         public List<WCJItem> QueryWorkCenterJournal(BLRequestContext ctx, string workCenterCode) => Call<List<WCJItem>>(nameof(QueryWorkCenterJournal), workCenterCode);
         public List<WCJReason> QueryWorkCenterJournalReasons(BLRequestContext ctx) => Call<List<WCJReason>>(nameof(QueryWorkCenterJournalReasons));
         public List<WCJReason> QueryWorkCenterJournalEntryTypes(BLRequestContext ctx) => Call<List<WCJReason>>(nameof(QueryWorkCenterJournalEntryTypes));
