@@ -43,6 +43,7 @@ namespace Tests
             Assert.That(stop.MainProduct.CompletedQuantity, Is.EqualTo(5m));
             Assert.That(stop.Materials.Single().ItemCode, Is.EqualTo("M-STEEL"));
             Assert.That(stop.Materials.Single().Quantity, Is.EqualTo(6m));
+            Assert.That(Data.Stock.Where(s => s.Parent == "M-STEEL").Sum(s => s.AvailableQuantity), Is.EqualTo(494m));
         }
     }
 

@@ -82,12 +82,6 @@ namespace PDCServer
             return booking;
         }
 
-        /// <summary>Units the planned lines are scaled to: completed + rejected, or the open quantity for a start with none.</summary>
-        private decimal Units(Operation op, PDCPostingCodes postingCode, decimal completedQuantity, decimal rejectedQuantity)
-        {
-            if (completedQuantity + rejectedQuantity != 0 || !IsStart(postingCode)) return completedQuantity + rejectedQuantity;
-            return Describe(op).OpenQuantity;
-        }
         #endregion
 
         #region Operations
@@ -178,8 +172,12 @@ namespace PDCServer
                     op.EmployeeLastName = employee?.LastName;
                 }
                 foreach (PDCMaterial m in b.Materials ?? new List<PDCMaterial>())
+                {
                     foreach (PDCSerialBatch sb in m.SerialBatchNumbers ?? new List<PDCSerialBatch>())
-                        MoveStock(m.ItemCode, sb.SerialBatchNumber, m.WarehouseCode, sb.BinLocationName ?? m.BinLocationName, sb.Quantity, false);
+                        MoveStock(m.ItemCode, sb.SerialBatchNumber ?? "", m.WarehouseCode, sb.BinLocationName ?? m.BinLocationName, sb.Quantity, false);
+                    if (m.SerialBatchNumbers == null || m.SerialBatchNumbers.Count == 0)
+                        MoveStock(m.ItemCode, "", m.WarehouseCode, m.BinLocationName, m.Quantity, false);
+                }
                 foreach (PDCProduct p in new[] { b.MainProduct }.Concat(b.ByProducts ?? new List<PDCProduct>()).Where(p => p != null))
                 {
                     PlannedLine line = op == null ? null : Data.Products.FirstOrDefault(l => Same(l.Operation, op.Code) && Same(l.Item, p.ProductCode));
@@ -295,7 +293,7 @@ namespace PDCServer
         {
             Operation op = FindOperation(operationCode);
             if (op == null) return new List<PDCMaterial>();
-            decimal units = Units(op, postingCode, completedQuantity, rejectedQuantity);
+            decimal units = completedQuantity + rejectedQuantity;
             return Data.Materials.Where(l => Same(l.Operation, op.Code)).Select(l =>
             {
                 Item item = FindItem(l.Item);
@@ -311,7 +309,7 @@ namespace PDCServer
         {
             Operation op = FindOperation(operationCode);
             if (op == null) return new List<PDCProduct>();
-            decimal units = Units(op, postingCode, completedQuantity, rejectedQuantity);
+            decimal units = completedQuantity + rejectedQuantity;
             return Data.Products.Where(l => Same(l.Operation, op.Code)).Select(l =>
             {
                 Item item = FindItem(l.Item);

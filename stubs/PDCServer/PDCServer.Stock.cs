@@ -14,12 +14,12 @@ namespace PDCServer
 
         #region Stock
         /// <summary>
-        /// Adds or takes a quantity of a serial/batch number (a serial is always 1). Taking prefers
+        /// Adds or takes a quantity of a serial/batch number ("" for plain stock; a serial is always 1). Taking prefers
         /// the stock in the given warehouse and bin; a bin names its own warehouse. Empty rows go.
         /// </summary>
         internal void MoveStock(string itemCode, string number, string warehouse, string bin, decimal quantity, bool add)
         {
-            if (string.IsNullOrEmpty(itemCode) || string.IsNullOrEmpty(number)) return;
+            if (string.IsNullOrEmpty(itemCode) || number == null) return;
             if (FindItem(itemCode).IsSerial) quantity = 1;
             BinLocation binLocation = string.IsNullOrEmpty(bin) ? null : Data.BinLocations.FirstOrDefault(b => Same(b.BinLocationCode, bin));
             if (binLocation != null) warehouse = binLocation.WarehouseCode;
