@@ -138,6 +138,7 @@ namespace Tests
             Type("TextDateTo", "");
             Click("ButtonRefresh");
             Assert.That(Rows<PDCBooking>("DataBookings").Select(b => b.Code), Is.EqualTo(new[] { "10004", "20001" }));
+            Assert.That(Rows<PDCBooking>("DataBookings").Select(b => b.UIPDCBookingCode), Is.EqualTo(new[] { "Start job", "Partial job" }));
 
             Focus("DataBookings", b => ((PDCBooking)b).Code == "20001");
             Click("ButtonDetails");
