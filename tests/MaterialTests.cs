@@ -233,5 +233,33 @@ namespace Tests
             Assert.That(Stock("GR-2401", "WH01-B01"), Is.EqualTo(4.8m));
             Assert.That(Stock("GR-2401", "WH01-A02"), Is.EqualTo(1.9m));
         }
+
+        [Test]
+        public void AModifiedBookingKeepsItsMaterialBinsAndBookedSerialNumbers()
+        {
+            Data.Bookings.Add(new PDCBooking { Code = "20001", PDCBookingCode = PDCPostingCodes.PartialJob, EmployeeID = 1001, Date = new DateTime(2025, 6, 2), Time = new TimeSpan(11, 0, 0),
+                ProductionOrderOperationID = "501-2", ScannedOperationID = "OP1002", WorkCenterCode = "WC-ASM", CompletedQuantity = 1, BinLocationName = "WH01-A01", ByProducts = new List<PDCProduct>(),
+                Materials = new List<PDCMaterial> {
+                    new PDCMaterial { ItemCode = "M-MOTOR", WarehouseCode = "WH01", Quantity = 1, PlannedQuantity = 1, SerialBatchNumbers = new List<PDCSerialBatch> { new PDCSerialBatch { SerialBatchNumber = "MOT-0999", Quantity = 1, BinLocationName = "WH01-A02" } } },
+                    new PDCMaterial { ItemCode = "M-BOLT", WarehouseCode = "WH01", Quantity = 4, PlannedQuantity = 4, BinLocationName = "WH01-B01", SerialBatchNumbers = new List<PDCSerialBatch>() } } });
+            LoginToPDC("E1003");
+            Click("ButtonApprove");
+            Type("TextEmployee", "E1001");
+            Type("TextDateFrom", "");
+            Click("ButtonRefresh");
+            Focus("DataBookings", b => ((PDCBooking)b).Code == "20001");
+            Click("ButtonModify");
+            Click("ButtonOK");
+            FocusMaterial("M-MOTOR");
+            Click("ButtonSerialBatch");
+            Assert.That(Rows<SerialBatchItem>("DataSerials").Select(s => s.Number), Is.EqualTo(new[] { "MOT-0999" }), "the booked serial number, out of stock since");
+            Click("ButtonDone");
+            Click("ButtonDone");
+            Click("ButtonDone");
+
+            PDCBooking booking = Data.Bookings.Single(b => b.Code == "20001");
+            Assert.That(Material(booking, "M-BOLT").BinLocationName, Is.EqualTo("WH01-B01"), "not the booking's bin");
+            Assert.That(Material(booking, "M-MOTOR").SerialBatchNumbers.Select(s => s.SerialBatchNumber + "@" + s.BinLocationName), Is.EqualTo(new[] { "MOT-0999@WH01-A02" }));
+        }
     }
 }

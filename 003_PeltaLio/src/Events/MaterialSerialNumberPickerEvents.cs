@@ -40,6 +40,9 @@ namespace PeltaLio.Events
 				// from an unknown one.
 				using (PDCService svc = new PDCService())
 					AL.SerialBatchItems = svc.Instance.GetAvailableSerialBatchNumbers(BLRequestCtx, Material.ItemCode, null);
+				// The serial numbers of a stored booking (opened to view or modify) have left the stock.
+				AL.SerialBatchItems.AddRange(Material.SerialBatchNumbers.Where(sb => !AL.SerialBatchItems.Any(i => i.Number == sb.SerialBatchNumber)).Select(sb => new SerialBatchItem
+					{ Number = sb.SerialBatchNumber, Parent = Material.ItemCode, Warehouse = Material.WarehouseCode, BinLocation = sb.BinLocationName }).ToList());
 				SelectedItems = AL.SerialBatchItems.Where(i => Material.SerialBatchNumbers.Any(sb => sb.SerialBatchNumber == i.Number)).ToList();
 				SelectedItems.ForEach(i => i.SelectedQuantity = 1);
 				Screen.SetListDataSource(SelectedItems);

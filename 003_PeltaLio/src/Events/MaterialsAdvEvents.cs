@@ -32,9 +32,9 @@ namespace PeltaLio.Events
 			{
 				base.OnLoad();
 				Screen.SetInformationTextBoxes(AL.CurrentPDCBooking);
-				// The bin chosen on the stop screen becomes every material's bin; PMX-managed
-				// warehouses have no bins.
-				Screen.SetListDataSource(AL.CurrentPDCBooking.Materials, AL.IsPMXManagedWarehouse ? null : AL.SelectedBinLocation);
+				// The bin chosen on the stop screen becomes every material's bin of a new booking (a
+				// stored one keeps the bins it was booked with); PMX-managed warehouses have no bins.
+				Screen.SetListDataSource(AL.CurrentPDCBooking.Materials, AL.IsPMXManagedWarehouse || !AL.CurrentPDCBooking.IsNew ? null : AL.SelectedBinLocation);
 				Screen.SetBinLocationEnabled(!AL.IsPMXManagedWarehouse);
 				if (AL.CurrentPDCBooking.Materials.Count > 0) Screen.SelectItem(AL.CurrentPDCBooking.Materials[0]);
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();
