@@ -111,6 +111,24 @@ namespace Tests
         }
 
         [Test]
+        public void ASimpleJobIsBookedStraightFromTheStopScreen()
+        {
+            LoginToPDC("E1001", true);
+            Type("TextOperation", "OP3001");
+            Click("ButtonStartSetup");
+            ActiveAs<StopJobScreen>();
+            Type("TextQuantity", "2");
+            Click("ButtonOK");
+            Click("ButtonDone");
+            ActiveAs<MainMenuScreen>();
+
+            // The job started its job time per piece before the stop.
+            PDCBooking[] bookings = BookingsOf(1001);
+            Assert.That(bookings.Select(b => (b.PDCBookingCode, b.CompletedQuantity)), Is.EqualTo(new[] { (PDCPostingCodes.StartJob, 0m), (PDCPostingCodes.CompletedJob, 2m) }));
+            Assert.That((bookings[1].Date + bookings[1].Time - bookings[0].Date - bookings[0].Time).TotalSeconds, Is.InRange(240, 250));
+        }
+
+        [Test]
         public void PartialWithDoneBreaksTheJobOff()
         {
             StartJob("E1001", "OP3001");
@@ -169,7 +187,9 @@ namespace Tests
             Type("TextOperation", "OP3001");
             Type("TextOperation", "OP1001");
 
-            Click("ButtonStop");
+            // Done And Stay would send at once what the others' confirmations keep for the end.
+            Click("ButtonPartial");
+            Assert.That(Field<BxButton>(Active, "ButtonDoneAndStay").Visible, Is.False);
             Assert.That(Field<BxLabelledStaticTextBox>(Active, "TextOperation").Text, Does.StartWith("OP3001"));
             Type("TextQuantity", "2");
             Click("ButtonOK");
@@ -241,6 +261,11 @@ namespace Tests
             LoginToPDC("E1002");
             Type("TextOperation", "OP9999");
             Assert.That(LastMessage, Does.StartWith("Operation not found or you cannot start another operation."));
+            Click("ButtonStart");
+            Type("TextOperation", "OP3001");
+            Click("ButtonStartJob");
+            Assert.That(LastMessage, Is.EqualTo("You have already started this job on this work center (ID: WC-MILL)"));
+            Click("ButtonLogout");
 
             Invoke(Field<BxDataRepeater>(Active, "DataOperations"), "ResetSelected", 0);
             Click("ButtonStop");

@@ -139,6 +139,17 @@ namespace Tests
             Click("ButtonRejected");
             Type("TextBatchQuantity", "10");
             Click("ButtonDone");
+            // The by-product's screens start with nothing selected: the main product's numbers and
+            // attributes are not changed from there.
+            Focus("DataProducts", p => ((PDCProduct)p).ProductCode == "B-RESIDUE");
+            Click("ButtonSerialBatch");
+            Type("TextBatchQuantity", "1");
+            Type("TextBatch", "R-1");
+            Click("ButtonBatchAttributes");
+            Click("ButtonSetValue");
+            Assert.That(LastMessage, Is.EqualTo("Please pick a batch attribute first."));
+            Click("ButtonCancel");
+            Click("ButtonCancel");
             Click("ButtonDone");
 
             PDCBooking stored = Send();
@@ -146,6 +157,28 @@ namespace Tests
             Assert.That(stored.MainProduct.SerialBatchNumbers[0].SerialBatchNumber2, Is.EqualTo("SP5"));
             Assert.That(Data.BatchAttributes.Where(a => a.SerialBatchNumber == "PA-2502").Select(a => a.Code + "=" + a.UI_DisplayedAttributeValue),
                 Is.EquivalentTo(new[] { "GRADE=Grade B", "EXPIRY=" + new DateTime(2026, 9, 30).ToShortDateString() }));
+        }
+
+        [Test]
+        public void AModifiedBookingsSerialNumbersMustMatchItsNewQuantity()
+        {
+            Stop("OP1002", 2, 0);
+            Click("ButtonSerialBatch");
+            Type("TextSerial", "PX-1");
+            Type("TextSerial", "PX-2");
+            Click("ButtonDone");
+            Click("ButtonDone");
+            string code = Send().Code;
+            UI.NewApproveScreen();
+            Type("TextDateFrom", "");
+            Type("TextDateTo", "");
+            Click("ButtonRefresh");
+            Focus("DataBookings", b => ((PDCBooking)b).Code == code);
+            Click("ButtonModify");
+            Type("TextQuantity", "1");
+            Click("ButtonOK");
+            Click("ButtonDone");
+            Assert.That(LastMessage, Is.EqualTo("Sum of selected batch number quantities must be equal or non-greater than 1.00."));
         }
 
         [Test]

@@ -197,7 +197,6 @@ namespace PDCServer
             }
             Operation op = FindOperation(operation);
             if (op == null) return new Response { Error = "Operation " + operation + " not found." };
-            if (isSetup && op.SetupTimeInSeconds == 0) return new Response { Warning = "Operation " + op.ScannedOperationID + " has no planned setup time." };
             return QueryAnswer("SNO", empNumber, op);
         }
 

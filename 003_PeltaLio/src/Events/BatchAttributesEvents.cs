@@ -37,6 +37,7 @@ namespace PeltaLio.Events
 				Screen.SetBatchNumber(batch.SerialBatchNumber);
 				Screen.SetQuantity(batch.Quantity);
 				AL.SelectedBatchAttributes = (batch.BatchAttributes ?? new List<BatchAttribute>()).Select(AL.CopyBatchAttributes).ToList();
+				AL.SelectedBatchAttribute = null;
 				Screen.SetListDataSource(AL.SelectedBatchAttributes);
 				Screen.SetUpdateableBatchAttributesEnabled(AL.Configuration.UpdateablePDCBatchAttributes);
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();

@@ -54,6 +54,8 @@ namespace PeltaLio.Events
 				}
 				else Screen.SetBinLocation(Product.BinLocationName);
 				Screen.SetBatchAttributesEnabled(AL.IsPMXManagedWarehouse && AL.Configuration.EnablePDCBatchAttributes);
+				// A number selected on an earlier screen (another product's) is not this list's.
+				AL.SelectedPDCSerialBatch = null;
 				Screen.SetListDataSource(Batches);
 				UpdateQuantityFields();
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();

@@ -42,6 +42,8 @@ namespace PeltaLio.Events
 				base.OnLoad();
 				AL.SerialBatchPickerCurrentProduct = AL.CurrentPDCBooking.MainProduct;
 				Screen.SetInformationTextBoxes(AL.CurrentPDCBooking);
+				// A number selected on an earlier screen (another product's) is not this list's.
+				AL.SelectedPDCSerialBatch = null;
 				Screen.SetListDataSource(Product.SerialBatchNumbers);
 				UpdateQuantityFields();
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();

@@ -43,6 +43,8 @@ namespace PeltaLio.Events
 				Screen.SetItemText(Product);
 				Screen.SetUoMText(Product.InventoryUoM);
 				Screen.SetBinLocation(Product.BinLocationName);
+				// A number selected on an earlier screen (another product's) is not this list's.
+				AL.SelectedPDCSerialBatch = null;
 				Screen.SetListDataSource(SerialNumbers);
 				UpdateQuantityFields();
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();

@@ -369,7 +369,7 @@ namespace PeltaLio.Events
                     if ((bool)svc.Instance.CheckOperationIsAlreadyStartedByEmployeeOnWorkCenter(BLRequestCtx,
                         ScannedOperation.ScannedOperationID, AL.Employee.EmpNumber, SelectedWorkCenter == null ? "" : SelectedWorkCenter.Code).Value == true)
                     {
-                        ShowErrorMessage("YouHaveAlreadyStartedThisJobOnThisWorkCenter");
+                        ShowErrorMessage("YouHaveAlreadyStartedThisJobOnThisWorkCenter", SelectedWorkCenter.Code);
                         return;
                     }
 
@@ -555,7 +555,7 @@ namespace PeltaLio.Events
                     if ((bool)svc.Instance.CheckOperationIsAlreadyStartedByEmployeeOnWorkCenter(BLRequestCtx, ScannedOperation.ScannedOperationID,
                         AL.Employee.EmpNumber, SelectedWorkCenter == null ? "" : SelectedWorkCenter.Code).Value == true)
                     {
-                        ShowErrorMessage("YouHaveAlreadyStartedThisJobOnThisWorkCenter");
+                        ShowErrorMessage("YouHaveAlreadyStartedThisJobOnThisWorkCenter", SelectedWorkCenter.Code);
                         return;
                     }
 

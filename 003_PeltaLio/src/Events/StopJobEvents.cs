@@ -54,8 +54,9 @@ namespace PeltaLio.Events
 				Operation operation = AL.RunningJobsSelectedOperations[0];
 				bool isPartial = AL.CurrentPDCBookingBookingMode == BookingMode.Partial;
 				ShowOperation(operation);
-				// Book-and-stay belongs to partial bookings.
-				if (!isPartial)
+				// Book-and-stay belongs to partial bookings of one operation: it sends at once all
+				// bookings made so far, while those of several selected operations go together.
+				if (!isPartial || AL.RunningJobsSelectedOperations.Count > 1)
 					Screen.HideBookAndStay();
 				// Only simple job mode books a duration given by hand; otherwise it runs from the
 				// last booking to now.
@@ -256,6 +257,13 @@ namespace PeltaLio.Events
 						PDCBooking booking = AL.CurrentPDCBooking;
 						booking.CompletedQuantity = quantity;
 						booking.RejectedQuantity = rejectedQuantity;
+						// As for a new booking, the main product takes the quantities; its serial or
+						// batch numbers are then checked against them.
+						if (booking.MainProduct != null)
+						{
+							booking.MainProduct.CompletedQuantity = quantity;
+							booking.MainProduct.RejectedQuantity = rejectedQuantity;
+						}
 						// The screen shows whole minutes, so the seconds stay unless the minutes
 						// were changed.
 						if (minutes != (int)(booking.PersonDuration / 60))
