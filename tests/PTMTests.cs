@@ -158,6 +158,11 @@ namespace Tests
             Click("ButtonCancel");
             Assert.That(Active, Is.InstanceOf<PTMScreen>());
             Assert.That(AL.PTMEmployee.EmpNumber, Is.EqualTo(1006));
+            // Leaving to the main menu forgets the employee: the next PTM screen needs a scan again.
+            Click("ButtonMainMenu");
+            Invoke(Active, "ButtonPTM_Click", null, EventArgs.Empty);
+            Click("ButtonLog");
+            Assert.That(LastMessage, Is.EqualTo("Please, type a valid employee ID first."));
         }
     }
 }

@@ -30,6 +30,10 @@ namespace Tests
             Invoke(Active, "ButtonWCJ_Click", null, EventArgs.Empty);
             Type("TextEmployeeID", "E9999");
             Assert.That(LastMessage, Does.Contain("'E9999'"));
+            // A scan left without logging in is not logged in later without one.
+            Type("TextEmployeeID", "E1002");
+            Click("ButtonMainMenu");
+            Invoke(Active, "ButtonWCJ_Click", null, EventArgs.Empty);
             Click("ButtonLogin");
             Assert.That(LastMessage, Does.StartWith("Please"));
             Assert.That(Active, Is.InstanceOf<WCLoginScreen>());
@@ -44,6 +48,7 @@ namespace Tests
             Click("ButtonBack");
             Assert.That(Active, Is.InstanceOf<WCLoginScreen>());
             Assert.That(AL.Employee, Is.Null);
+            Assert.That(Field<string>(UI.MainForm, "EmployeeName"), Is.Empty);
         }
 
         [Test]
@@ -59,6 +64,8 @@ namespace Tests
             Assert.That(LastMessage, Is.EqualTo("Please, select a valid work center first."));
 
             Invoke(Active, "TextWorkCenter_CFLClick", null, EventArgs.Empty);
+            // The chooser's idle time-out has no PDC login to go back to: the employee stays.
+            Invoke(Active, "OnTimeOut");
             Choose(row => ((WorkCenter)row).Code == "WC-SAW1");
             Focus("DataReasons", row => ((WCJReason)row).Code == "QUAL");
             Focus("DataEntryTypes", row => ((WCJReason)row).Code == "ISSUE");

@@ -49,11 +49,12 @@ namespace PeltaLio.Events
 		}
 
 		/// <summary>
-		/// Logs the employee out; AL.TimeOut reads the employee, so nothing happens without one.
+		/// Logs the employee out to the PDC login; AL.TimeOut reads the employee, so nothing happens
+		/// without one, nor without that login (a chooser or message box over another module's screen).
 		/// </summary>
 		public virtual void OnTimeOut()
 		{
-			if (TimeOutEnabled && AL.Employee != null) AL.TimeOut();
+			if (TimeOutEnabled && AL.Employee != null && AL.LoginScreen != null) AL.TimeOut();
 		}
 
 		#region Messages

@@ -129,6 +129,7 @@ namespace PeltaLio.Events
 		{
 			try
 			{
+				AL.PTMEmployee = null;
 				Screen.CloseScreen();
 			}
 			catch (Exception exc)

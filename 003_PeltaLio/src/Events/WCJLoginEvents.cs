@@ -87,8 +87,10 @@ namespace PeltaLio.Events
 		{
 			try
 			{
-				//Erase employee and login data before login out
+				//Erase employee and login data before login out, the header's name too
+				AL.Employee = null;
 				Screen.FillEmployee(null);
+				Screen.SetEmployeeName(null);
 			}
 			catch (Exception exc)
 			{

@@ -13,5 +13,6 @@ namespace PeltaLio.Screens
 		void SetMainMenuButtonEnabled(bool enabled);
 		void CloseScreen();
 		void SetLoginTextToPasswordProtected();
+		void SetEmployeeName(string name);
 	}
 }
