@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using BXMobileClientFramework.Controls;
 using BXPPSMobilePDCClient.Screens;
 using BXPPSMobilePDCData;
@@ -157,6 +158,16 @@ namespace Tests
             Assert.That(stored.MainProduct.SerialBatchNumbers[0].SerialBatchNumber2, Is.EqualTo("SP5"));
             Assert.That(Data.BatchAttributes.Where(a => a.SerialBatchNumber == "PA-2502").Select(a => a.Code + "=" + a.UI_DisplayedAttributeValue),
                 Is.EquivalentTo(new[] { "GRADE=Grade B", "EXPIRY=" + new DateTime(2026, 9, 30).ToShortDateString() }));
+        }
+
+        [Test]
+        public void ThePMXBatchListShowsSSCCSecondBatchAndBestBeforeColumns()
+        {
+            Stop("OP2001", 90, 10);
+            Click("ButtonSerialBatch");
+            Panel row = Field<Panel>(ActiveAs<ProductBatchNumbersAdvScreen>(), "PanelVisualizer");
+            Assert.That(row.Controls.Cast<Control>().Where(c => c.Left >= 0 && c.Text != "").OrderBy(c => c.Left).Select(c => c.Text),
+                Is.EqualTo(new[] { "Batch Number", "SSCC", "Quantity", "Total Quantity", "Batch Number 2", "Best Before" }));
         }
 
         [Test]

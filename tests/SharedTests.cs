@@ -36,15 +36,19 @@ namespace Tests
         }
 
         [Test]
-        public void TheMultiSelectChooserPicksCoWorkers()
+        public void TheMultiSelectChooserPicksCoWorkersAcrossASearch()
         {
             LoginToPDC("E1001");
             Type("TextOperation", "OP1001");
             Field<BxLabelledTextBox>(Active, "TextCoWorkersNumber").Text = "2";
             Invoke(Active, "TextCoWorkersNumber_CFLClick", null, EventArgs.Empty);
             BxDataRepeater list = Field<BxDataRepeater>(ActiveAs<SimpleChooserScreen>(), "DataItems");
-            foreach (Employee e in list.DataSource.Cast<Employee>().Where(e => e.EmpNumber == 1003 || e.EmpNumber == 1002).ToList())
-                list.SetSelected(e);
+            list.SetSelected(list.DataSource.Cast<Employee>().First(e => e.EmpNumber == 1002));
+            Field<BxLabelledTextBox>(Active, "TextSearch").Text = "dietz";
+            Click("ButtonSearch");
+            list.SetSelected(list.DataSource.Cast<Employee>().Single(e => e.EmpNumber == 1003));
+            Field<BxLabelledTextBox>(Active, "TextSearch").Text = "";
+            Click("ButtonSearch");
             Click("ButtonOK");
             ActiveAs<StartJobScreen>();
             Assert.That(AL.SelectedCoWorkerEmpIDs, Is.EqualTo("1002##1003"));

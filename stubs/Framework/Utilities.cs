@@ -88,12 +88,12 @@ namespace BXMobileClientFramework.Utilities
             return ToUIString(value, type, UoMAlignment.None, null);
         }
 
-        /// <summary>UI text of a value in the given kind; the unit follows the value unless the alignment is None.</summary>
+        /// <summary>UI text of a value in the given kind; the unit goes before the value for Left and Leading, after it for the other alignments but None.</summary>
         public static string ToUIString(this object value, Types type, UoMAlignment uoMAlignment, string uoM)
         {
             string text = Format(value, type);
             if (text.Length > 0 && uoMAlignment != UoMAlignment.None && !string.IsNullOrEmpty(uoM))
-                text += " " + uoM;
+                text = uoMAlignment == UoMAlignment.Left || uoMAlignment == UoMAlignment.Leading ? uoM + " " + text : text + " " + uoM;
             return text;
         }
 

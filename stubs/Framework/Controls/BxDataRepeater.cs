@@ -57,7 +57,7 @@ namespace BXMobileClientFramework.Controls
 
         #region Data
 
-        /// <summary>The row items. Setting it focuses the first item (or none) and clears the selection.</summary>
+        /// <summary>The row items. Setting it focuses the first item (or none); selected items stay selected while in the list.</summary>
         [DefaultValue(null)]
         public IList DataSource
         {
@@ -65,7 +65,6 @@ namespace BXMobileClientFramework.Controls
             set
             {
                 myDataSource = value;
-                mySelected.Clear();
                 myTopIndex = 0;
                 SetFocused(Count > 0 ? value[0] : null);
                 RefreshAll();
@@ -465,13 +464,17 @@ namespace BXMobileClientFramework.Controls
 
         internal static void DrawText(Graphics graphics, string text, Font font, Color color, Rectangle bounds, HorizontalAlignment alignment, bool ellipsis)
         {
-            TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix
+            // Text wraps within the bounds, unless they are only one line high.
+            bool singleLine = bounds.Height < 2 * font.Height;
+            TextFormatFlags flags = (singleLine ? TextFormatFlags.SingleLine : TextFormatFlags.WordBreak) | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix
                 | (ellipsis ? TextFormatFlags.EndEllipsis : 0)
                 | (alignment == HorizontalAlignment.Right ? TextFormatFlags.Right : (alignment == HorizontalAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
             // The ellipsis is made here as well, as Mono's renderer leaves it out.
-            if (ellipsis && text.Length > 1 && TextRenderer.MeasureText(graphics, text, font).Width > bounds.Width)
+            Func<string, bool> fits = t => singleLine ? TextRenderer.MeasureText(graphics, t, font).Width <= bounds.Width
+                : TextRenderer.MeasureText(graphics, t, font, new Size(bounds.Width, int.MaxValue), TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix).Height <= bounds.Height;
+            if (ellipsis && text.Length > 1 && !fits(text))
             {
-                while (text.Length > 1 && TextRenderer.MeasureText(graphics, text + "\u2026", font).Width > bounds.Width)
+                while (text.Length > 1 && !fits(text + "\u2026"))
                     text = text.Substring(0, text.Length - 1);
                 text += "\u2026";
             }

@@ -144,6 +144,8 @@ namespace BXMobileClientFramework.UI
 
             screen.SetupCustomEvents();
             screen.OnScreenLoad();
+            // Laid out again as a shown form would be: loading may have changed what the layout reads.
+            if (!screen.IsDisposed) screen.LayoutAgain();
             // Loading may have opened or closed screens; only a screen still on top is activated.
             if (ActiveScreen == screen) ActivateScreen(screen, null);
         }

@@ -100,6 +100,7 @@ namespace BXMobileClientFramework.UI
         public virtual void OnScreenDeactivate() { }
         public virtual void OnScreenUnload() { }
         public virtual void OnTimeOut() { }
+        internal void LayoutAgain() { OnResize(System.EventArgs.Empty); }
 
         /// <summary>Registers the names of the customization events the screen accepts (in myCustomEvents).</summary>
         public virtual void SetupCustomEvents()
