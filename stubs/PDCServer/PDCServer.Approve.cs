@@ -30,33 +30,48 @@ namespace PDCServer
             return result;
         }
 
+        /// <summary>Approving a rejected booking counts it again.</summary>
         public void ApprovePDCBooking(BLRequestContext ctx, string bookingKey)
         {
             PDCBooking b = Unprocessed(bookingKey);
+            if (b.ApprovalRejected) Count(b, false);
             b.ApprovalAccepted = true;
             b.ApprovalRejected = false;
         }
 
+        /// <summary>Rejecting takes the booking's quantities and stock moves back.</summary>
         public void RejectPDCBooking(BLRequestContext ctx, string bookingKey)
         {
             PDCBooking b = Unprocessed(bookingKey);
+            if (!b.ApprovalRejected) Count(b, true);
             b.ApprovalAccepted = false;
             b.ApprovalRejected = true;
         }
 
-        /// <summary>The operation's booked quantities change by the booking's change.</summary>
+        /// <summary>The operation's booked quantities and the stock change by the booking's change (a rejected booking counts for nothing).</summary>
         public void ModifyPDCBooking(BLRequestContext ctx, PDCBooking booking)
         {
             PDCBooking stored = Unprocessed(booking?.Code);
-            Operation op = FindOperation(stored.ProductionOrderOperationID);
-            if (op != null && BooksQuantity(stored.PDCBookingCode))
-            {
-                op.CompletedQuantity += booking.CompletedQuantity - stored.CompletedQuantity;
-                op.RejectedQuantity += booking.RejectedQuantity - stored.RejectedQuantity;
-            }
             PDCBooking changed = Copy(booking);
             changed.IsNew = false;
+            if (!stored.ApprovalRejected)
+            {
+                Count(stored, true);
+                Count(changed, false);
+            }
             Data.Bookings[Data.Bookings.IndexOf(stored)] = changed;
+        }
+
+        /// <summary>Adds a stored booking's quantities to its operation and moves its stock, or takes both back (undo).</summary>
+        private void Count(PDCBooking b, bool undo)
+        {
+            Operation op = FindOperation(b.ProductionOrderOperationID);
+            if (op != null && BooksQuantity(b.PDCBookingCode))
+            {
+                op.CompletedQuantity += undo ? -b.CompletedQuantity : b.CompletedQuantity;
+                op.RejectedQuantity += undo ? -b.RejectedQuantity : b.RejectedQuantity;
+            }
+            MoveBookedStock(b, op, undo);
         }
 
         public List<WorkCenter> QueryAllWorkCenters(BLRequestContext ctx) => CopyAll(Data.WorkCenters);

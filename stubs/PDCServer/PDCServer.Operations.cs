@@ -146,9 +146,8 @@ namespace PDCServer
         #region Bookings
         /// <summary>
         /// Stores each booking with a new code. Completing, partial and break bookings add their quantities
-        /// to the operation and become its last booking; booked material serial/batch numbers leave
-        /// the stock, booked product serial/batch numbers (not rejected) enter it with their batch
-        /// attributes.
+        /// to the operation and become its last booking; booked materials leave the stock and booked
+        /// products enter it (MoveBookedStock).
         /// </summary>
         public ServiceResult<string> CreatePDCBookings(BLRequestContext ctx, List<PDCBooking> bookings)
         {
@@ -171,24 +170,35 @@ namespace PDCServer
                     op.EmployeeFirstName = employee?.FirstName;
                     op.EmployeeLastName = employee?.LastName;
                 }
-                foreach (PDCMaterial m in b.Materials ?? new List<PDCMaterial>())
-                {
-                    foreach (PDCSerialBatch sb in m.SerialBatchNumbers ?? new List<PDCSerialBatch>())
-                        MoveStock(m.ItemCode, sb.SerialBatchNumber ?? "", m.WarehouseCode, sb.BinLocationName ?? m.BinLocationName, sb.Quantity, false);
-                    if (m.SerialBatchNumbers == null || m.SerialBatchNumbers.Count == 0)
-                        MoveStock(m.ItemCode, "", m.WarehouseCode, m.BinLocationName, m.Quantity, false);
-                }
-                foreach (PDCProduct p in new[] { b.MainProduct }.Concat(b.ByProducts ?? new List<PDCProduct>()).Where(p => p != null))
-                {
-                    PlannedLine line = op == null ? null : Data.Products.FirstOrDefault(l => Same(l.Operation, op.Code) && Same(l.Item, p.ProductCode));
-                    foreach (PDCSerialBatch sb in (p.SerialBatchNumbers ?? new List<PDCSerialBatch>()).Where(sb => !sb.IsQuantityRejected))
-                    {
-                        MoveStock(p.ProductCode, sb.SerialBatchNumber, line?.Warehouse, sb.BinLocationName ?? p.BinLocationName ?? b.BinLocationName, sb.Quantity, true);
-                        StoreBatchAttributes(p.ProductCode, sb.SerialBatchNumber, sb.BatchAttributes, b.Code);
-                    }
-                }
+                MoveBookedStock(b, op, false);
             }
             return new ServiceResult<string> { Value = string.Join(",", codes) };
+        }
+
+        /// <summary>
+        /// Booked materials leave the stock and booked products (not rejected; a product without
+        /// serial/batch rows with its whole quantity) enter it, with their batch attributes; undo moves them back.
+        /// </summary>
+        private void MoveBookedStock(PDCBooking b, Operation op, bool undo)
+        {
+            foreach (PDCMaterial m in b.Materials ?? new List<PDCMaterial>())
+            {
+                foreach (PDCSerialBatch sb in m.SerialBatchNumbers ?? new List<PDCSerialBatch>())
+                    MoveStock(m.ItemCode, sb.SerialBatchNumber ?? "", m.WarehouseCode, sb.BinLocationName ?? m.BinLocationName, sb.Quantity, undo);
+                if (m.SerialBatchNumbers == null || m.SerialBatchNumbers.Count == 0)
+                    MoveStock(m.ItemCode, "", m.WarehouseCode, m.BinLocationName, m.Quantity, undo);
+            }
+            foreach (PDCProduct p in new[] { b.MainProduct }.Concat(b.ByProducts ?? new List<PDCProduct>()).Where(p => p != null))
+            {
+                PlannedLine line = op == null ? null : Data.Products.FirstOrDefault(l => Same(l.Operation, op.Code) && Same(l.Item, p.ProductCode));
+                foreach (PDCSerialBatch sb in (p.SerialBatchNumbers ?? new List<PDCSerialBatch>()).Where(sb => !sb.IsQuantityRejected))
+                {
+                    MoveStock(p.ProductCode, sb.SerialBatchNumber ?? "", line?.Warehouse, sb.BinLocationName ?? p.BinLocationName ?? b.BinLocationName, sb.Quantity, !undo);
+                    if (!undo) StoreBatchAttributes(p.ProductCode, sb.SerialBatchNumber, sb.BatchAttributes, b.Code);
+                }
+                if (p.SerialBatchNumbers == null || p.SerialBatchNumbers.Count == 0)
+                    MoveStock(p.ProductCode, "", line?.Warehouse, p.BinLocationName ?? b.BinLocationName, p.CompletedQuantity, !undo);
+            }
         }
 
         public PDCBooking QueryLastStartJobPDCBooking(BLRequestContext ctx, string productionOrderOperationID, string workCenterCode, int employeeID)

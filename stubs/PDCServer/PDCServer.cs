@@ -36,7 +36,6 @@ namespace PDCServer
         public List<Item> Items { get; set; } = new List<Item>();
         public List<PlannedLine> Materials { get; set; } = new List<PlannedLine>();
         public List<PlannedLine> Products { get; set; } = new List<PlannedLine>();
-        public List<Warehouse> Warehouses { get; set; } = new List<Warehouse>();
         public List<BinLocation> BinLocations { get; set; } = new List<BinLocation>();
         /// <summary>Stock per item (Parent), serial/batch Number ("" for plain stock), Warehouse and BinLocation code.</summary>
         public List<SerialBatchItem> Stock { get; set; } = new List<SerialBatchItem>();
