@@ -145,6 +145,45 @@ namespace Tests
         }
 
         [Test]
+        public void AnOperationWithoutParametersHasNoParameterToSet()
+        {
+            LoginToQC("E1003");
+            OpenFromMenu("ASM", 1002);
+            Click("ButtonCancel");
+            Click("ButtonInHouse");
+            Type("TextOperation", "OP4001");
+            Type("TextWorkCenter", "WC-MILL");
+            Type("TextEmployee", "E1003");
+            Click("ButtonOk");
+            Assert.That(Rows<OperationParameter>("DataParameters"), Is.Empty);
+            Click("ButtonSetValue");
+            Assert.That(LastMessage, Is.EqualTo("Please pick a parameter first."));
+            ActiveAs<QCResultsScreen>();
+        }
+
+        [Test]
+        public void AnUnreadableValueIsRefused()
+        {
+            LoginToQC("E1003");
+            OpenFromMenu("ASM", 1002);
+            Focus("DataParameters", p => ((OperationParameter)p).Line == 3);
+            Click("ButtonSetValue");
+            Field<BxLabelledTextBox>(Active, "TextValue").Text = "3.2 bar";
+            Click("ButtonSetNext");
+            Assert.That(LastMessage, Is.EqualTo("Booking validation failed."));
+            Field<BxLabelledTextBox>(Active, "TextValue").Text = "3.2";
+            Click("ButtonSetNext");
+            Field<BxLabelledTextBox>(Active, "TextValue").Text = "many";
+            Click("ButtonSetNext");
+            Assert.That(LastMessage, Is.EqualTo("Booking validation failed."));
+            Click("ButtonCancel");
+
+            ActiveAs<QCResultsScreen>();
+            Assert.That(((OperationParameter)Field<BxDataRepeater>(Active, "DataParameters").FocusedItem).Line, Is.EqualTo(4));
+            Assert.That(Rows<OperationParameter>("DataParameters").Select(p => p.Value).Skip(2).Take(2), Is.EqualTo(new[] { "3.2", null }));
+        }
+
+        [Test]
         public void TheResultIsSavedAndReadBack()
         {
             LoginToQC("E1003");
@@ -167,7 +206,8 @@ namespace Tests
             Assert.That(Rows<OperationToQC>("DataOperations").First().OpenQuantity, Is.EqualTo(1));
             OpenFromMenu("ASM", 1002);
             Assert.That(Text("TextQuantity"), Is.EqualTo("4.00/0.00/3.00"));
-            Assert.That(Rows<OperationParameter>("DataParameters").Select(p => p.Value), Is.EqualTo(new[] { "true", null, "4.5", null, null, null, "3" }));
+            Assert.That(Data.QCResults.Single().Parameters.Select(p => p.Value), Is.EqualTo(new[] { "true", null, "4.5", null, null, null, "3" }));
+            Assert.That(Rows<OperationParameter>("DataParameters").Select(p => p.Value), Is.All.Null);
         }
 
         [Test]

@@ -306,6 +306,11 @@ namespace BXPPSMobilePDCClient.Screens
             this.DataParameters.Refresh();
         }
 
+        public void SetFocusedParameter(BXPPSMobilePDCData.OperationParameter parameter)
+        {
+            this.DataParameters.FocusedItem = parameter;
+        }
+
         private void DataParameters_FocusedChanged(object sender, EventArgs e)
         {
             this.ScreenEvents.OnSelecteParameterChanged(this.DataParameters.FocusedItem as BXPPSMobilePDCData.OperationParameter);

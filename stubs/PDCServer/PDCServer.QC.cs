@@ -114,7 +114,7 @@ namespace PDCServer
                 && op != null && Same(FindOperation(d.Operation)?.Code, op.Code)));
         }
 
-        /// <summary>The operation's parameters with their stored values.</summary>
+        /// <summary>The operation's parameters as defined; entered values stay in the stored QC results.</summary>
         public List<OperationParameter> QueryOperationParameters(BLRequestContext ctx, string operationCode)
         {
             Operation op = FindOperation(operationCode);
@@ -165,13 +165,6 @@ namespace PDCServer
                 Supplier = supplierCode, Delivery = deliveryDocNum, Result = result, Quantity = quantity, Date = now.Date, Time = now - now.Date,
                 Parameters = CopyAll(parameters ?? new List<OperationParameter>()),
             });
-            string key = op == null ? null : Data.QCParameters.Keys.FirstOrDefault(k => Same(k, op.Code));
-            if (key == null) return;
-            foreach (OperationParameter stored in Data.QCParameters[key])
-            {
-                OperationParameter sent = (parameters ?? new List<OperationParameter>()).FirstOrDefault(p => p.Line == stored.Line);
-                if (sent != null) stored.Value = sent.Value;
-            }
         }
     }
 }

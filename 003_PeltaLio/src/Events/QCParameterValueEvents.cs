@@ -105,6 +105,8 @@ namespace PeltaLio.Events
 					return;
 				}
 				AL.QCSelectedParameter = AL.QCOperationParameters[next];
+				if (AL.QCResultsScreen != null)
+					AL.QCResultsScreen.SetFocusedParameter(AL.QCSelectedParameter);
 				ShowParameter(AL.QCSelectedParameter);
 			}
 			catch (Exception exc)
@@ -153,12 +155,18 @@ namespace PeltaLio.Events
 
 		/// <summary>
 		/// Takes the entered value into the selected parameter and shows it on the results
-		/// screen; a mandatory parameter refuses an empty or unreadable value.
+		/// screen; text that does not read as a value is refused, and a mandatory parameter refuses
+		/// an empty value.
 		/// </summary>
 		private bool StoreValue()
 		{
 			OperationParameter parameter = AL.QCSelectedParameter;
 			string value = Screen.GetValue(parameter.Type);
+			if (value == null && !string.IsNullOrWhiteSpace(Screen.GetText(parameter.Type)))
+			{
+				ShowErrorMessage("PDCBookingValidationFailed");
+				return false;
+			}
 			if (parameter.Mandatory && string.IsNullOrEmpty(value))
 			{
 				ShowErrorMessage("ParameterInLineIsMandatory", parameter.Line);

@@ -67,6 +67,8 @@ namespace PeltaLio.Events
 				if (AL.QCOperationParameters == null)
 					AL.QCOperationParameters = new List<OperationParameter>();
 				Screen.SetUIFieldsInParameters(AL.QCOperationParameters);
+				// The list's focus sets the selected parameter; an empty list leaves none.
+				AL.QCSelectedParameter = null;
 				Screen.SetListValues(AL.QCOperationParameters);
 			}
 			catch (Exception exc)

@@ -16,6 +16,7 @@ namespace PeltaLio.Screens
 		void SetListValues(List<OperationParameter> parameters);
 		void CloseScreen();
 		void RefreshParameter(OperationParameter parameter);
+		void SetFocusedParameter(OperationParameter parameter);
 		void SetSupplierField(BusinessPartner supplier);
 		void SetDeliveryField(Delivery delivery);
 	}
