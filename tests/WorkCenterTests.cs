@@ -64,8 +64,6 @@ namespace Tests
             Assert.That(LastMessage, Is.EqualTo("Please, select a valid work center first."));
 
             Invoke(Active, "TextWorkCenter_CFLClick", null, EventArgs.Empty);
-            // The chooser's idle time-out has no PDC login to go back to: the employee stays.
-            Invoke(Active, "OnTimeOut");
             Choose(row => ((WorkCenter)row).Code == "WC-SAW1");
             Focus("DataReasons", row => ((WCJReason)row).Code == "QUAL");
             Focus("DataEntryTypes", row => ((WCJReason)row).Code == "ISSUE");
@@ -77,6 +75,20 @@ namespace Tests
             Assert.That(listed.Number + " " + listed.ReasonDescription + " " + listed.Comment, Is.EqualTo("4 Quality issue Burrs on the cut edges."));
             WCJItem stored = Data.JournalEntries.Last();
             Assert.That(stored.EmployeeID + " " + stored.WorkCenterCode + " " + stored.EntryTypeCode, Is.EqualTo("1001 WC-SAW1 ISSUE"));
+        }
+
+        [Test]
+        public void AChoosersTimeOutClosesItAndTheEntryBelowTimesOutByItsOwnRule()
+        {
+            Login("WCJ", "E1001");
+            Click("ButtonNew");
+            Invoke(Active, "TextWorkCenter_CFLClick", null, EventArgs.Empty);
+            Invoke(ActiveAs<SimpleChooserScreen>(), "OnTimeOut");
+            ActiveAs<WCJItemScreen>();
+            Assert.That(AL.Employee, Is.Not.Null);
+            Invoke(Active, "OnTimeOut");
+            ActiveAs<WCLoginScreen>();
+            Assert.That(AL.Employee, Is.Null);
         }
 
         [Test]

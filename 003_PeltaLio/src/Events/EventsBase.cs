@@ -50,11 +50,13 @@ namespace PeltaLio.Events
 
 		/// <summary>
 		/// Logs the employee out to the PDC login; AL.TimeOut reads the employee, so nothing happens
-		/// without one, nor without that login (a chooser or message box over another module's screen).
+		/// without one. Without that login a chooser or message box closes, so that the screen below
+		/// times out by its own rule.
 		/// </summary>
 		public virtual void OnTimeOut()
 		{
 			if (TimeOutEnabled && AL.Employee != null && AL.LoginScreen != null) AL.TimeOut();
+			else if (TimeOutEnabled && AL.LoginScreen == null && (Screen is ISimpleChooserScreen || Screen is IMessageBoxScreen)) Screen.Close();
 		}
 
 		#region Messages
