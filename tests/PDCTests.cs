@@ -67,6 +67,7 @@ namespace Tests
             Type("TextComments", "Blade changed");
             Click("ButtonDoneAndStay");
             ActiveAs<StopJobScreen>();
+            Assert.That(LastMessage, Does.Contain("'" + BookingsOf(1001)[1].Code + "' has been created"));
             Assert.That(Field<BxLabelledTextBox>(Active, "TextQuantity").Value, Is.EqualTo(0m));
             Click("ButtonCancel");
             Click("Button1");
@@ -126,6 +127,67 @@ namespace Tests
             PDCBooking[] bookings = BookingsOf(1001);
             Assert.That(bookings.Select(b => (b.PDCBookingCode, b.CompletedQuantity)), Is.EqualTo(new[] { (PDCPostingCodes.StartJob, 0m), (PDCPostingCodes.CompletedJob, 2m) }));
             Assert.That((bookings[1].Date + bookings[1].Time - bookings[0].Date - bookings[0].Time).TotalSeconds, Is.InRange(240, 250));
+        }
+
+        [Test]
+        public void ASimpleJobWithoutItsSetupBooksOnlyTheJob()
+        {
+            LoginToPDC("E1001", true);
+            Type("TextOperation", "OP1002");
+            Click("ButtonStartSetup");
+            BxLabelledCheckBox setup = Field<BxLabelledCheckBox>(ActiveAs<StopJobScreen>(), "CheckSetup");
+            Assert.That((setup.Value, setup.Enabled), Is.EqualTo((true, true)));
+            setup.Value = false;
+            Type("TextQuantity", "2");
+            Click("ButtonOK");
+            Click("ButtonDone");
+            Assert.That(BookingsOf(1001).Select(b => b.PDCBookingCode), Is.EqualTo(new[] { PDCPostingCodes.StartJob, PDCPostingCodes.CompletedJob }));
+        }
+
+        [Test]
+        public void StartJobBooksOnlyTheOperationAndWorkCenterShown()
+        {
+            LoginToPDC("E1001");
+            Type("TextOperation", "OP1001");
+            Type("TextWorkCenter", "WC-NONE");
+            Click("ButtonStartJob");
+            Assert.That(LastMessage, Is.EqualTo("Please, select a valid work center first."));
+            // A refused outsourced operation is cleared as an unknown one is.
+            Type("TextOperation", "OP3001");
+            Type("TextOperation", "OP3002");
+            Click("ButtonStartJob");
+            Assert.That(LastMessage, Is.EqualTo("Please, type a valid operation ID first."));
+            // WC-MILL can't serve OP1002: its own only center is taken.
+            Type("TextOperation", "OP3001");
+            Type("TextOperation", "OP1002");
+            Click("ButtonStartSetup");
+            Assert.That(BookingsOf(1001).Select(b => (b.PDCBookingCode, b.WorkCenterCode)), Is.EqualTo(new[] { (PDCPostingCodes.StartSetup, "WC-ASM") }));
+
+            // A terminal fixed to a work center names the operation's centers.
+            Data.TerminalConfiguration.WorkCenter = "WC-MILL";
+            Invoke(AL, "GetExtendedTerminalConfigurationFromServer");
+            Click("ButtonStart");
+            Type("TextOperation", "OP1001");
+            Assert.That(LastMessage, Is.EqualTo("You are not allowed to book operation on this work center (WC-MILL). Please, select operation OP1001 on one of the following work center: WC-SAW1, WC-SAW2."));
+            Type("TextOperation", "OP3003");
+            Assert.That(LastMessage, Does.EndWith("(WC-MILL). Please, select operation OP3003 on one of the following work center: WC-PACK."));
+        }
+
+        [Test]
+        public void ATimeOutForgetsTheCoWorkers()
+        {
+            LoginToPDC("E1001");
+            Type("TextCoWorkersNumber", "1");
+            Invoke(Active, "TextCoWorkersNumber_CFLClick", null, EventArgs.Empty);
+            Field<BxDataRepeater>(Active, "DataItems").SetSelected(Rows<Employee>("DataItems").Single(e => e.EmpNumber == 1002));
+            Click("ButtonOK");
+            Invoke(Active, "OnTimeOut");
+
+            // The next employee's job is his alone.
+            StartJob("E1006", "OP1001");
+            PDCBooking started = BookingsOf(1006).Single();
+            Assert.That(started.NumberOfCoWorkers, Is.Zero);
+            Assert.That(started.CoWorkerIDs, Is.Null.Or.Empty);
         }
 
         [Test]
@@ -274,7 +336,7 @@ namespace Tests
             Type("TextOperation", "OP3001");
             Click("ButtonPartial");
             Click("ButtonDoneAndStay");
-            Assert.That(LastMessage, Does.EndWith("available quantity (44)"));
+            Assert.That(LastMessage, Does.EndWith("available quantity (44.00)"));
             Type("TextQuantity", "-2");
             Click("ButtonOK");
             Assert.That(LastMessage, Is.EqualTo("Quantity must be non-negative."));

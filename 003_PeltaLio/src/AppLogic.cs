@@ -407,6 +407,7 @@ namespace PeltaLio
                 UIConnector.ShowInformationMessage(UIConnector.TranslateText("SuccessfullLogout", Employee.FirstName, Employee.LastName));
             }
             Employee = null;
+            ResetCoWorkerList();
             UIConnector.GoBackToScreen(LoginScreen);
         }
         public void Logout()
@@ -655,7 +656,7 @@ namespace PeltaLio
                 CreatedPDCBookings.Add(CurrentPDCBooking);
                 ProcessCreatedBookings();
                 CreatedPDCBookings.Remove(CurrentPDCBooking);
-                UIConnector.ShowInformationMessage(UIConnector.TranslateText("PDCBookingHasBeenCreated", 1));
+                UIConnector.ShowInformationMessage(UIConnector.TranslateText("PDCBookingHasBeenCreated", CurrentPDCBooking.Code));
                 Operation operation = null;
                 if (RunningJobsSelectedOperations != null && RunningJobsSelectedOperations.Count > 0)
                 {

@@ -306,7 +306,8 @@ namespace PeltaLio.Events
 		}
 
 		/// <summary>
-		/// A booking without quantities, by-products or materials goes straight to the confirmation.
+		/// A booking without quantities, nor by-products or materials with one, goes straight to the
+		/// confirmation.
 		/// </summary>
 		public void OnDetailsPressed()
 		{
@@ -322,7 +323,7 @@ namespace PeltaLio.Events
 					AL.CurrentPDCBooking = svc.Instance.GetPDCBookingByCode(BLRequestCtx, SelectedPDCBooking.Code);
 				PDCBooking booking = AL.CurrentPDCBooking;
 				if (booking.CompletedQuantity == 0 && booking.RejectedQuantity == 0
-					&& (booking.ByProducts == null || booking.ByProducts.Count == 0) && (booking.Materials == null || booking.Materials.Count == 0))
+					&& (booking.ByProducts == null || !booking.ByProducts.Any(p => p.CompletedQuantity != 0 || p.RejectedQuantity != 0)) && (booking.Materials == null || !booking.Materials.Any(m => m.Quantity != 0)))
 					UI.NewJobConfirmationScreen();
 				else
 					UI.NewStopJobScreen();

@@ -118,20 +118,21 @@ namespace PeltaLio.Events
                     using (PDCService svc = new PDCService())
                     {
                         ScannedOperation = svc.Instance.GetOperationByID(BLRequestCtx, operationID);
-                        // Unknown and PDC-disabled operations are cleared alike. operationExists
-                        // is read before clearing so the message can tell the two cases apart.
+                        // Unknown and PDC-disabled operations are cleared alike. The operation is
+                        // kept before clearing so the message can tell the two cases apart.
                         if (ScannedOperation == null || !ScannedOperation.IsPDCEnabled)
                         {
-                            bool operationExists = ScannedOperation != null;
+                            Operation refused = ScannedOperation;
                             ScannedOperation = null;
                             AvailableWorkCenters = null;
                             SelectedWorkCenter = null;
                             Screen.ClearOperationWorkCenterAndDetailsFields();
                             Screen.FocusOnOperationField();
-                            if (operationExists)
+                            if (refused != null)
                             {
                                 if (!string.IsNullOrEmpty(AL.ExtendedTerminalConfiguration.WorkCenter))
-                                    ShowErrorMessage(UI.TranslateText("YouAreNotAllowedToBookOperationThisWorkCenter", operationID, AL.ExtendedTerminalConfiguration.WorkCenter), operationID);
+                                    ShowErrorMessage("YouAreNotAllowedToBookOperationThisWorkCenter", AL.ExtendedTerminalConfiguration.WorkCenter, operationID,
+                                        string.Join(", ", svc.Instance.GetAvailableWorkCentersForOperation(BLRequestCtx, refused.Feature).Select(w => w.Code)));
                                 else
                                     ShowErrorMessage("BookingOnOperationIsNotAllowed", operationID);
                             }
@@ -140,11 +141,14 @@ namespace PeltaLio.Events
                         }
                         else
                         {
-                            // The outsourced check returns before anything is filled.
-                            // ScannedOperation stays set from the lookup, so start checks still
-                            // see it.
+                            // A refused outsourced operation is cleared as an unknown one is.
                             if (!AL.ExtendedTerminalConfiguration.OutsourcedOperations && ScannedOperation.IsOutsourced)
                             {
+                                ScannedOperation = null;
+                                AvailableWorkCenters = null;
+                                SelectedWorkCenter = null;
+                                Screen.ClearOperationWorkCenterAndDetailsFields();
+                                Screen.FocusOnOperationField();
                                 ShowErrorMessage("BookingOnOutsourcedOperationIsNotAllowed", operationID);
                                 return;
                             }
@@ -161,25 +165,18 @@ namespace PeltaLio.Events
                                 var defaultWorkCenter = AvailableWorkCenters.FirstOrDefault(w => w.Code == AL.ExtendedTerminalConfiguration.WorkCenter);
                                 FillDefaultWorkCenter(svc, defaultWorkCenter);
                             }
-                            else if (SelectedWorkCenter != null)
+                            else if (SelectedWorkCenter != null && AvailableWorkCenters.Any(wc => wc.Code.Equals(SelectedWorkCenter.Code)))
                             {
-                                // The loop refills the kept selection when it is still valid;
-                                // otherwise the field is emptied.
-                                foreach (var wc in AvailableWorkCenters)
-                                {
-                                    if (wc.Code.Equals(SelectedWorkCenter.Code))
-                                    {
-                                        Screen.FillWorkCenterCode(SelectedWorkCenter);
-                                        return;
-                                    }
-                                }
-                                Screen.EmptyWorkCenter();
+                                // A kept selection still valid for the operation is refilled.
+                                Screen.FillWorkCenterCode(SelectedWorkCenter);
                             }
                             else
                             {
-                                // With several candidates and no match for the preferred center,
-                                // SelectedWorkCenter keeps its value, which is null on this
-                                // branch.
+                                // Otherwise the field is emptied and the center chosen as for a
+                                // fresh scan. With several candidates and no match for the
+                                // preferred center, none is selected.
+                                SelectedWorkCenter = null;
+                                Screen.EmptyWorkCenter();
                                 if (AvailableWorkCenters.Count == 1)
                                 {
                                     Screen.FillWorkCenterCode(AvailableWorkCenters[0]);
@@ -223,8 +220,8 @@ namespace PeltaLio.Events
             {
                 // A null center can only arrive here because no available center matched the
                 // configured code, which is non-empty whenever this method is called.
-                ShowErrorMessage(!string.IsNullOrEmpty(AL.ExtendedTerminalConfiguration.WorkCenter) ? string.Format("YouAreNotAllowedToBookOperationThisWorkCenter", ScannedOperation.ScannedOperationID, AL.ExtendedTerminalConfiguration.WorkCenter)
-                    : "BookingOnOperationIsNotAllowed", ScannedOperation.ScannedOperationID);
+                ShowErrorMessage(!string.IsNullOrEmpty(AL.ExtendedTerminalConfiguration.WorkCenter) ? "YouAreNotAllowedToBookOperationThisWorkCenter" : "BookingOnOperationIsNotAllowed",
+                    AL.ExtendedTerminalConfiguration.WorkCenter, ScannedOperation.ScannedOperationID, string.Join(", ", AvailableWorkCenters.Select(w => w.Code)));
                 OnClearAllFields();
             }
             else
@@ -238,10 +235,9 @@ namespace PeltaLio.Events
         {
             try
             {
-                // SelectedWorkCenter is not reset here, but with AvailableWorkCenters null a later
-                // scan cannot match against it.
                 ScannedOperation = null;
                 AvailableWorkCenters = null;
+                SelectedWorkCenter = null;
                 AL.ResetCoWorkerList();
                 Screen.ClearOperationWorkCenterAndDetailsFields();
                 Screen.FocusOnOperationField();
@@ -299,10 +295,10 @@ namespace PeltaLio.Events
                             }
                         }
 
-                        // On no match the field is blanked, but SelectedWorkCenter keeps the
-                        // earlier center.
+                        // On no match the field is blanked and nothing is selected.
                         if (!found)
                         {
+                            SelectedWorkCenter = null;
                             Screen.FillWorkCenterCode(null);
 
                             Screen.FocusOnWorkCenterField();

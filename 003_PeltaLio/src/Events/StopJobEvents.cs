@@ -28,6 +28,11 @@ namespace PeltaLio.Events
 		/// </summary>
 		private Action myPendingBooking;
 
+		/// <summary>
+		/// Simple job mode: the setup bookings (Setup, Logoff) start job built before the job's Login.
+		/// </summary>
+		private List<PDCBooking> mySetupBookings = new List<PDCBooking>();
+
 		protected new IStopJobScreen Screen
 		{
 			get { return (IStopJobScreen)base.Screen; }
@@ -64,9 +69,9 @@ namespace PeltaLio.Events
 				if (AL.IsSimpleJobMode)
 				{
 					// Start job built the setup bookings when the operation plans a setup; the box
-					// shows it.
+					// shows it, and they are sent only while it stays ticked.
+					mySetupBookings = AL.CreatedPDCBookings.Where(b => b.PDCBookingCode != PDCPostingCodes.Login).ToList();
 					Screen.SetSetupValue(operation.SetupTimeInSeconds > 0);
-					Screen.SetSetupEditable(false);
 				}
 				Screen.SetBinLocationEditable(!AL.IsPMXManagedWarehouse && AL.GetAllBinLocations().Count > 0);
 			}
@@ -280,7 +285,7 @@ namespace PeltaLio.Events
 						// Book-and-stay books a part of the open quantity and comes back for the rest.
 						if (isBookAndStay && (quantity + rejectedQuantity <= 0 || quantity + rejectedQuantity > operation.OpenQuantity))
 						{
-							ShowErrorMessage("QuantityMustBeNonNegativeAndNotGreaterThanAvailableQuantity", operation.OpenQuantity);
+							ShowErrorMessage("QuantityMustBeNonNegativeAndNotGreaterThanAvailableQuantity", operation.OpenQuantity.ToString("N", AL.QuantityFormatInfo));
 							return;
 						}
 						Response response = null;
@@ -372,18 +377,24 @@ namespace PeltaLio.Events
 		}
 
 		/// <summary>
-		/// Simple job mode: the job started the given seconds (or, with none, the quantity's job
-		/// time) before now, the setup its planned time before that. The bookings start job built and
-		/// the operation's start are moved there; with neither seconds nor quantity they stay.
+		/// Simple job mode: the setup bookings start job built are sent only when the setup is
+		/// included. The job started the given seconds (or, with none, the quantity's job time)
+		/// before now, an included setup its planned time before that. The bookings start job built
+		/// and the operation's start are moved there; with neither seconds nor quantity they stay.
 		/// </summary>
 		public void CalculateJobStartDate(bool isSetupIncluded, decimal seconds, decimal quantity)
 		{
 			try
 			{
-				if (!AL.IsSimpleJobMode || (seconds <= 0 && quantity <= 0))
+				if (!AL.IsSimpleJobMode)
+					return;
+				AL.IsSimpleJobSetupIncluded = isSetupIncluded;
+				AL.CreatedPDCBookings.RemoveAll(mySetupBookings.Contains);
+				if (isSetupIncluded)
+					AL.CreatedPDCBookings.InsertRange(0, mySetupBookings);
+				if (seconds <= 0 && quantity <= 0)
 					return;
 				Operation operation = AL.RunningJobsSelectedOperations[0];
-				AL.IsSimpleJobSetupIncluded = isSetupIncluded;
 				decimal jobSeconds = seconds > 0 ? seconds : quantity * operation.JobTimeInSeconds;
 				DateTime jobStart = AL.ServerTime.AddSeconds(-(double)jobSeconds);
 				DateTime setupStart = jobStart.AddSeconds(-operation.SetupTimeInSeconds);
