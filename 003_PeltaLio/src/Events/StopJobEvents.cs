@@ -389,9 +389,12 @@ namespace PeltaLio.Events
 				if (!AL.IsSimpleJobMode)
 					return;
 				AL.IsSimpleJobSetupIncluded = isSetupIncluded;
-				AL.CreatedPDCBookings.RemoveAll(mySetupBookings.Contains);
-				if (isSetupIncluded)
-					AL.CreatedPDCBookings.InsertRange(0, mySetupBookings);
+				if (mySetupBookings.Count > 0)
+				{
+					AL.CreatedPDCBookings.RemoveAll(mySetupBookings.Contains);
+					if (isSetupIncluded)
+						AL.CreatedPDCBookings.InsertRange(0, mySetupBookings);
+				}
 				if (seconds <= 0 && quantity <= 0)
 					return;
 				Operation operation = AL.RunningJobsSelectedOperations[0];
