@@ -171,6 +171,40 @@ namespace Tests
         }
 
         [Test]
+        public void ABinChosenInTheChooserIsBooked()
+        {
+            StopJob();
+            FocusMaterial("U-FRAME");
+            ChooseBinLocation("TextBinLocation", "WH01-A02");
+            Assert.That(Field<BxLabelledTextBox>(Active, "TextBinLocation").Text, Is.EqualTo("WH01-A02"));
+            Assert.That(Material(Book(), "U-FRAME").BinLocationName, Is.EqualTo("WH01-A02"));
+        }
+
+        [Test]
+        public void PickersStartWithNothingSelected()
+        {
+            StopJob();
+            FocusMaterial("U-FRAME");
+            Click("ButtonBinLocation");
+            Type("TextBinLocation", "WH01-A01");
+            Click("ButtonDone");
+            FocusMaterial("M-BOLT");
+            Click("ButtonBinLocation");
+            Type("TextSelectedQuantity", "20");
+            Type("TextBinLocation", "WH01-B01");
+            Assert.That(Rows<PDCBinLocation>("DataBinLocations").Single().Quantity, Is.EqualTo(20));
+            Click("ButtonCancel");
+            FocusMaterial("M-GREASE");
+            Click("ButtonSerialBatch");
+            Type("TextBatch", "GR-2401");
+            Click("ButtonCancel");
+            Click("ButtonSerialBatch");
+            Type("TextBatchQuantity", "0.2");
+            Type("TextBatch", "GR-2401");
+            Assert.That(Rows<SerialBatchItem>("DataBatches").Single().SelectedQuantity, Is.EqualTo(0.2m));
+        }
+
+        [Test]
         public void AMaterialIsSpreadOverBinsWithinTheirStock()
         {
             StopJob();

@@ -42,6 +42,8 @@ namespace PeltaLio.Events
 				using (PDCService svc = new PDCService())
 					AL.SerialBatchItems = svc.Instance.GetAvailableSerialBatchNumbers(BLRequestCtx, Material.ItemCode, Material.WarehouseCode);
 				PickedItems = Material.SerialBatchNumbers.Select(sb => NewItem(sb.SerialBatchNumber, sb.BinLocationName, sb.Quantity)).ToList();
+				// A row selected in an earlier picker is not this list's.
+				AL.SelectedSerialBatchItem = null;
 				Screen.SetListDataSource(PickedItems);
 				// Split and the bin only for bins, which PMX-managed warehouses don't have.
 				Screen.SetBinLocationEnabled(!AL.IsPMXManagedWarehouse);

@@ -53,6 +53,8 @@ namespace PeltaLio.Events
 				BinLocations = Material.SerialBatchNumbers.Where(sb => String.IsNullOrEmpty(sb.SerialBatchNumber)).Select(sb => NewBinLocation(sb.BinLocationName, sb.Quantity)).ToList();
 				if (BinLocations.Count == 0 && !String.IsNullOrEmpty(Material.BinLocationName))
 					BinLocations.Add(NewBinLocation(Material.BinLocationName, Material.Quantity));
+				// A bin selected in an earlier picker (another material's) is not this list's.
+				AL.SelectedPDCBinLocation = null;
 				Screen.SetListDataSource(BinLocations);
 				UpdateQuantityFields();
 				if (AL.CurrentPDCBookingBookingMode == BookingMode.View) Screen.DisableControlsInViewMode();

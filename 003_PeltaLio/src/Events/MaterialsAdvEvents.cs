@@ -284,7 +284,10 @@ namespace PeltaLio.Events
 		{
 			try
 			{
-				return SelectedMaterial != null && MaterialsEvents.ValidateBinLocation(AL, binLocationCode, SelectedMaterial.WarehouseCode);
+				// A bin picked in the chooser is the material's, as a scanned one is.
+				bool valid = SelectedMaterial != null && MaterialsEvents.ValidateBinLocation(AL, binLocationCode, SelectedMaterial.WarehouseCode);
+				if (valid) OnBinLocationScanned(AL.GetBinLocationByCode(binLocationCode));
+				return valid;
 			}
 			catch (Exception exc)
 			{
