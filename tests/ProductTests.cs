@@ -82,6 +82,10 @@ namespace Tests
             Click("ButtonDelete");
             Type("TextSerial", "PX-4");
             Click("ButtonDone");
+            // Cancel drops a row's changed bin.
+            Click("ButtonSerialBatch");
+            Type("TextBinLocation", "WH01-A01");
+            Click("ButtonCancel");
 
             ActiveAs<ProductsAdvScreen>();
             Type("TextQuantity", "3");
@@ -135,7 +139,8 @@ namespace Tests
             Type("TextAttributeValue", "2026-09-30");
             Click("ButtonSetValue");
             Click("ButtonDone");
-            Type("TextBatch", "PA-2503");
+            // A new batch needs its required attributes, rejected or not: PA-2501's are stored.
+            Type("TextBatch", "PA-2501");
             Click("ButtonRejected");
             Type("TextBatchQuantity", "10");
             Click("ButtonDone");
@@ -153,10 +158,57 @@ namespace Tests
             Click("ButtonDone");
 
             PDCBooking stored = Send();
-            Assert.That(Numbers(stored.MainProduct), Is.EqualTo($"PA-2502:90@{sscc} PA-2503!:10@{sscc}"));
+            Assert.That(Numbers(stored.MainProduct), Is.EqualTo($"PA-2502:90@{sscc} PA-2501!:10@{sscc}"));
             Assert.That(stored.MainProduct.SerialBatchNumbers[0].SerialBatchNumber2, Is.EqualTo("SP5"));
             Assert.That(Data.BatchAttributes.Where(a => a.SerialBatchNumber == "PA-2502").Select(a => a.Code + "=" + a.UI_DisplayedAttributeValue),
                 Is.EquivalentTo(new[] { "GRADE=Grade B", "EXPIRY=" + new DateTime(2026, 9, 30).ToShortDateString() }));
+        }
+
+        [Test]
+        public void ANewBatchNeedsItsRequiredAttributesAndCancelKeepsTheRowsAsTheyWere()
+        {
+            Stop("OP2001", 5, 0);
+            Click("ButtonSerialBatch");
+            Type("TextBatch", "PA-2601");
+            Type("TextBatchQuantity", "5");
+            Click("ButtonDone");
+            Assert.That(LastMessage, Is.EqualTo("Batch number PA-2601 has required batch attribute 'Expiry date' but its value is not set"));
+            Click("ButtonCancel");
+            Assert.That(AL.CurrentPDCBooking.MainProduct.SerialBatchNumbers, Is.Empty, "after Cancel");
+            Click("ButtonSerialBatch");
+            // PA-2501 has its required attributes stored on the server.
+            Type("TextBatch", "PA-2501");
+            Type("TextBatchQuantity", "5");
+            Click("ButtonDone");
+            Click("ButtonSerialBatch");
+            Type("TextBatchQuantity", "4");
+            Click("ButtonCancel");
+            Assert.That(Numbers(AL.CurrentPDCBooking.MainProduct), Is.EqualTo("PA-2501:5@"));
+        }
+
+        [Test]
+        public void BoolAndCharAttributeValuesAreKeptWhenTheAttributesAreOpenedAgain()
+        {
+            Stop("OP2001", 5, 0);
+            Click("ButtonSerialBatch");
+            Type("TextBatch", "PA-2501");
+            Type("TextBatchQuantity", "5");
+            Click("ButtonBatchAttributes");
+            foreach (string[] value in new[] { new[] { "CLASS", "X" }, new[] { "LAB", "true" } })
+            {
+                Focus("DataBatchAttributes", a => ((BatchAttribute)a).Code == value[0]);
+                Click("ButtonSetValue");
+                Type("TextAttributeValue", value[1]);
+                Click("ButtonSetValue");
+            }
+            Click("ButtonDone");
+            Click("ButtonBatchAttributes");
+            Click("ButtonDone");
+            Click("ButtonDone");
+            Click("ButtonDone");
+            Send();
+            Assert.That(Data.BatchAttributes.Where(a => a.SerialBatchNumber == "PA-2501" && (a.Code == "CLASS" || a.Code == "LAB")).Select(a => a.Code + "=" + a.StringValue),
+                Is.EquivalentTo(new[] { "CLASS=X", "LAB=true" }));
         }
 
         [Test]

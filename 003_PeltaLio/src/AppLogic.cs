@@ -1140,6 +1140,8 @@ namespace PeltaLio
                     result.ValidValues = ba.ValidValues;
                     break;
                 case BatchAttributeTypeWMSConvertor.String:
+                case BatchAttributeTypeWMSConvertor.Bool:
+                case BatchAttributeTypeWMSConvertor.Char:
                     result.StringValue = ba.StringValue;
                     break;
             }

@@ -10,8 +10,8 @@ namespace PeltaLio.Events
 	/// <summary>
 	/// Implementation of the IProductBatchNumbersAdvEvents: the batch numbers of the product chosen
 	/// on the products screen with their quantities, bins and user fields, or in a PMX-managed
-	/// warehouse their SSCC, second batch number, best-before date and batch attributes. The list is
-	/// a copy, so Cancel drops added and deleted rows.
+	/// warehouse their SSCC, second batch number, best-before date and batch attributes. Cancel
+	/// gives the product back its rows as they were when the screen opened.
 	/// </summary>
 	public class ProductBatchNumbersAdvEvents : EventsBase, IProductBatchNumbersAdvEvents
 	{
@@ -27,6 +27,8 @@ namespace PeltaLio.Events
 
 		private List<PDCSerialBatch> Batches { get; set; }
 
+		private List<PDCSerialBatch> OpenedBatches { get; set; }
+
 		public ProductBatchNumbersAdvEvents(IProductBatchNumbersAdvScreen screen)
 			: base(screen)
 		{
@@ -40,6 +42,7 @@ namespace PeltaLio.Events
 			{
 				base.OnLoad();
 				Batches = new List<PDCSerialBatch>(Product.SerialBatchNumbers);
+				OpenedBatches = Product.SerialBatchNumbers.Select(CopyOf).ToList();
 				Screen.SetInformationTextBoxes(AL.CurrentPDCBooking);
 				Screen.SetItemText(Product);
 				Screen.SetUoMText(Product.InventoryUoM);
@@ -97,6 +100,9 @@ namespace PeltaLio.Events
 					batch = new PDCSerialBatch { SerialBatchNumber = batchNumber, UI_RejectedString = "" };
 					SetValues(batch, quantity, binLocationCode, userField1, userField2, sscc, batchNumber2, bestBeforeDate);
 					Screen.AddBatchNumberItem(batch);
+					// Its attributes are loaded at once, so that Done checks the required ones.
+					Screen.SelectSerialBatchItem(batch);
+					AL.GetBatchAttributesForSerialBatchItem();
 					UpdateQuantityFields();
 				}
 				Screen.SelectSerialBatchItem(batch);
@@ -154,6 +160,7 @@ namespace PeltaLio.Events
 		{
 			try
 			{
+				Product.SerialBatchNumbers = OpenedBatches;
 				Screen.CloseScreen();
 			}
 			catch (Exception exc)
@@ -328,6 +335,19 @@ namespace PeltaLio.Events
 			{
 				UI.HandleException(exc);
 			}
+		}
+
+		/// <summary>
+		/// A copy of the row, which the screens' edits leave as it is; shared with the serial numbers.
+		/// </summary>
+		internal static PDCSerialBatch CopyOf(PDCSerialBatch batch)
+		{
+			return new PDCSerialBatch
+			{
+				SerialBatchNumber = batch.SerialBatchNumber, SerialBatchNumber2 = batch.SerialBatchNumber2, Quantity = batch.Quantity, BinLocationName = batch.BinLocationName,
+				IsQuantityRejected = batch.IsQuantityRejected, BestBeforeDate = batch.BestBeforeDate, SSCC = batch.SSCC, UserField1Value = batch.UserField1Value,
+				UserField2Value = batch.UserField2Value, BatchAttributes = batch.BatchAttributes, UI_RejectedString = batch.UI_RejectedString, UI_TotalBatchQuantity = batch.UI_TotalBatchQuantity
+			};
 		}
 
 		#region Private methods

@@ -9,8 +9,8 @@ namespace PeltaLio.Events
 {
 	/// <summary>
 	/// Implementation of the IProductSerialNumbersAdvEvents: the serial numbers of the product chosen
-	/// on the products screen, each with its bin and user fields. The list is a copy, so Cancel
-	/// drops the changes.
+	/// on the products screen, each with its bin and user fields. The list and its rows are copies,
+	/// so Cancel drops the changes.
 	/// </summary>
 	public class ProductSerialNumbersAdvEvents : EventsBase, IProductSerialNumbersAdvEvents
 	{
@@ -38,7 +38,7 @@ namespace PeltaLio.Events
 			try
 			{
 				base.OnLoad();
-				SerialNumbers = new List<PDCSerialBatch>(Product.SerialBatchNumbers);
+				SerialNumbers = Product.SerialBatchNumbers.Select(ProductBatchNumbersAdvEvents.CopyOf).ToList();
 				Screen.SetInformationTextBoxes(AL.CurrentPDCBooking);
 				Screen.SetItemText(Product);
 				Screen.SetUoMText(Product.InventoryUoM);
