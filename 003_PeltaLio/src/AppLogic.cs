@@ -1141,6 +1141,8 @@ namespace PeltaLio
                     result.ValidValues = ba.ValidValues;
                     break;
                 case BatchAttributeTypeWMSConvertor.String:
+                case BatchAttributeTypeWMSConvertor.Bool:
+                case BatchAttributeTypeWMSConvertor.Char:
                     result.StringValue = ba.StringValue;
                     break;
             }
