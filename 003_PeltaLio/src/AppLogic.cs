@@ -806,10 +806,10 @@ namespace PeltaLio
                         ? ReportCompletionBooking.Date + ReportCompletionBooking.Time
                         : RunningJobsSelectedOperations[0].LastPDCBookingDate + RunningJobsSelectedOperations[0].LastPDCBookingTime);
                     DateTime dateTimeStartCut = new DateTime(dateTimeStart.Year, dateTimeStart.Month, dateTimeStart.Day, dateTimeStart.Hour, dateTimeStart.Minute, 0);
-                     // Duration is scaled by the head count, the booking employee plus the
+                     // Person duration is scaled by the head count, the booking employee plus the
                      // co-workers from the last start-job booking; 600 seconds with two co-workers
-                     // gives 1800.
-                     CurrentPDCBooking.MachineDuration = Convert.ToDecimal((dateTimeEnd - dateTimeStartCut).TotalSeconds * numberOfUsedHumanResources);
+                     // gives 1800. Machine duration is not scaled.
+                     CurrentPDCBooking.MachineDuration = Convert.ToDecimal((dateTimeEnd - dateTimeStartCut).TotalSeconds);
                      CurrentPDCBooking.PersonDuration = Convert.ToDecimal((dateTimeEnd - dateTimeStartCut).TotalSeconds * numberOfUsedHumanResources);
                      // Each ServerTime read is a separate server call, so Date and Time come from
                      // two calls and can fall on different days around midnight.
