@@ -159,7 +159,7 @@ namespace BXPPSMobilePDCClient.Screens
 			//Add all of the batches to the list of batches
 			foreach (SerialBatchItem batchNumber in dataSource)
 			{
-				BatchItems.Add(batchNumber.Number, batchNumber);
+				BatchItems[batchNumber.Number] = batchNumber;
 			}
 
 			foreach (PDCSerialBatch batchNumber in materialBatches)
