@@ -128,6 +128,7 @@ namespace BXPPSMobilePDCClient.Screens
         {
             TextBinLocation.Enabled = false;
             TextQuantity.Enabled = false;
+            TextSelectedQuantity.Enabled = false;
             ButtonDelete.Enabled = false;
         }
 
