@@ -103,6 +103,7 @@ namespace BXPPSMobilePDCClient.Screens
             // View mode locks bin entry and deletion; Done and Cancel stay usable.
             this.TextBinLocation.Enabled = false;
             this.TextQuantity.Enabled = false;
+            this.TextSelectedQuantity.Enabled = false;
             this.ButtonDelete.Enabled = false;
         }
 
