@@ -142,6 +142,10 @@ namespace Tests
             Assert.That(Rows<OperationParameter>("DataParameters").Select(p => p.Value),
                 Is.EqualTo(new[] { "true", "2025-06-05T00:00:00", "3.2", "5", "no leaks", "PT45M", "2" }));
             Assert.That(Rows<OperationParameter>("DataParameters").Last().UIValue, Is.EqualTo("2 - Normal"));
+            // Opened again, the stored choice is the one focused.
+            Focus("DataParameters", p => ((OperationParameter)p).Line == 7);
+            Click("ButtonSetValue");
+            Assert.That(((OperationParameterValidValue)Field<BxDataRepeater>(Active, "DataValue").FocusedItem)?.Key, Is.EqualTo("2"));
         }
 
         [Test]

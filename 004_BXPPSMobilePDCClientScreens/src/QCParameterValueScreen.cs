@@ -133,12 +133,12 @@ namespace BXPPSMobilePDCClient.Screens
                     DataValue.Visible = true;
                     DataValue.Visualizer = ValueVisualizer;
                     DataValue.DataSource = validValues;
-                    // Focuses the first entry whose Value equals the stored string (ordinal
+                    // Focuses the first entry whose Key equals the stored string (ordinal
                     // comparison). With no match the designer default applies: FocusedIndex -1 and
                     // FocusedItem null.
                     foreach (OperationParameterValidValue x in validValues)
                     {
-                        if (x.Value == value)
+                        if (x.Key == value)
                         {
                             DataValue.FocusedItem = x;
                             break;
@@ -167,8 +167,8 @@ namespace BXPPSMobilePDCClient.Screens
                     // set in SetValue. Call with the same type that was passed to SetValue.
                     return Utility.ToInvariantString(TextValue.Value);
                 case OperationParameterType.ValidValues:
-                    // Reads the list choice from Key, while SetValue picks the initial focus by
-                    // matching Value, so the key written back is the one behind the shown item.
+                    // Reads the list choice from Key, and SetValue picks the initial focus by
+                    // matching Key, so the key written back is the one behind the shown item.
                     // Null when nothing is focused, including an empty list.
                     return DataValue.FocusedItem == null ? null : ((OperationParameterValidValue)DataValue.FocusedItem).Key;
                 default:

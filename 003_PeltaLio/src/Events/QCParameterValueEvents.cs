@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using BXPPSMobilePDCData;
 using PeltaLio.EventInterfaces;
 using PeltaLio.Screens;
@@ -141,16 +140,10 @@ namespace PeltaLio.Events
 
 		#endregion
 
-		/// <summary>
-		/// The screen finds a valid value by its text, while the parameter keeps its key.
-		/// </summary>
 		private void ShowParameter(OperationParameter parameter)
 		{
 			Screen.SetParameterField(parameter);
-			string value = parameter.Value;
-			if (parameter.Type == OperationParameterType.ValidValues)
-				value = parameter.ValidValues.Where(v => v.Key == parameter.Value).Select(v => v.Value).FirstOrDefault();
-			Screen.SetValue(value, parameter.Type, parameter.ValidValues);
+			Screen.SetValue(parameter.Value, parameter.Type, parameter.ValidValues);
 		}
 
 		/// <summary>
