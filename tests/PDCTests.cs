@@ -157,8 +157,9 @@ namespace Tests
             Type("TextOperation", "OP3002");
             Click("ButtonStartJob");
             Assert.That(LastMessage, Is.EqualTo("Please, type a valid operation ID first."));
-            // WC-MILL can't serve OP1002: its own only center is taken.
+            // WC-MILL, picked in the chooser, can't serve OP1002: its own only center is taken.
             Type("TextOperation", "OP3001");
+            ChooseFromCFL("TextWorkCenter", w => ((WorkCenter)w).Code == "WC-MILL");
             Type("TextOperation", "OP1002");
             Click("ButtonStartSetup");
             Assert.That(BookingsOf(1001).Select(b => (b.PDCBookingCode, b.WorkCenterCode)), Is.EqualTo(new[] { (PDCPostingCodes.StartSetup, "WC-ASM") }));

@@ -18,6 +18,7 @@ namespace BXPPSMobilePDCClient.Screens
 		#region Private Members
 
 		private bool myChooserActivated = false;
+		private string myOperationTextAfterChooser;
 
 		#endregion Private Members
 
@@ -125,7 +126,8 @@ namespace BXPPSMobilePDCClient.Screens
 			if (myChooserActivated)
 			{
 				myChooserActivated = false;
-				return;
+				// Only while the field still holds what it held then: a changed operation is validated.
+				if (TextOperation.Text == myOperationTextAfterChooser) return;
 			}
 			// The field may show the code with appended details from AddDetailsToText. Strip them
 			// so only the raw code goes to the app logic.
@@ -256,8 +258,7 @@ namespace BXPPSMobilePDCClient.Screens
 		public void OnItemReceivedFromChooser(string id, object item)
 		{
 			// Set before dispatching so that the TextBoxValidating raised when focus returns from
-			// the chooser is skipped once. The flag is only cleared by the operation validator, so
-			// it stays set until that handler next runs.
+			// the chooser is skipped once, unless the operation was changed before it.
 			this.myChooserActivated = true;
 			// The chooser can return either a single WorkCenter or a list of co-workers, so the
 			// item type decides which event is raised.
@@ -265,6 +266,7 @@ namespace BXPPSMobilePDCClient.Screens
 				this.ScreenEvents.OnWorkCenterScanned((item as WorkCenter).Code);
 			if (item is List<Employee>)
 				this.ScreenEvents.OnCoWorkersSelected(item as List<Employee>);
+			this.myOperationTextAfterChooser = this.TextOperation.Text;
 		}
 
 		#endregion
