@@ -299,9 +299,9 @@ namespace BXPPSMobilePDCClient.Screens
 
         private void CheckCompleted_ValueModified(object sender, EventArgs e)
         {
-            // The setup flag is passed here, not the completed value, even though this handler
-            // reacts to the completed checkbox.
-            ScreenEvents.OnCompletedChanged(CheckSetup.Value);
+            // The completed value is passed here, as this handler reacts to the completed
+            // checkbox.
+            ScreenEvents.OnCompletedChanged(CheckCompleted.Value);
         }
 
         public void SetIsCompletedEditable(bool isEditable)
