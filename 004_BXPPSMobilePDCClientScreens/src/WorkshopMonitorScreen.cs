@@ -48,6 +48,7 @@ namespace BXPPSMobilePDCClient.Screens
         }
         public override void OnScreenUnload()
         {
+            TimerRefresh.Stop();
             ScreenEvents.OnUnload();
         }
         public override void OnTimeOut()
