@@ -16,6 +16,6 @@ namespace PeltaLio.EventInterfaces
 		bool OnBinLocationValidate(string binLocationCode);
 		void CalculateJobStartDate(bool isSetupIncluded, decimal seconds, decimal quantity);
 		void OnBinLocationCFLClicked();
-		void OnCompletedChanged(bool setupChecked);
+		void OnCompletedChanged(bool isCompleted);
 	}
 }

@@ -433,7 +433,7 @@ namespace PeltaLio.Events
 		/// <summary>
 		/// Nothing depends on the completed box before Done.
 		/// </summary>
-		public void OnCompletedChanged(bool setupChecked)
+		public void OnCompletedChanged(bool isCompleted)
 		{
 		}
 	}
