@@ -13,7 +13,7 @@ using BXPPSMobilePDCClient.Services;
 using BXPPSMobilePDCData;
 using BXPPSMobilePDCServices;
 using BxServiceCommon.Data;
-using ApplogicBaseCustomization;
+using AppLogicBaseCustomization;
 
 namespace BXPPSMobilePDCClient.Screens
 {

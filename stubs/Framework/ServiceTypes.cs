@@ -138,4 +138,3 @@ namespace AppLogicBaseCustomization
 }
 
 namespace AppLogicBaseCustomization.Controls { internal static class NamespaceMarker { } }
-namespace ApplogicBaseCustomization { internal static class NamespaceMarker { } }
