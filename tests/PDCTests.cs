@@ -302,7 +302,6 @@ namespace Tests
             // Clara is warned at the start (answered OK) and again at the stop.
             LoginToPDC("E1003");
             Type("TextOperation", "OP1001");
-            // A tap moves the focus to the button (the harness's Click does not), so closing the box gives it back there.
             // A tap moves the focus to the button (the harness's Click does not); the field left
             // must still hold the work center.
             Field<BxButton>(Active, "ButtonStartJob").Focus();
