@@ -206,8 +206,6 @@ namespace BXPPSMobilePDCClient.Screens
             TextItem.Enabled = false;
             TextQuantity.Enabled = false;
             TextBinLocation.Enabled = false;
-            TextQuantity.Enabled = false;
-            TextBinLocation.Enabled = false;
             ButtonSerialBatch.Enabled = false;
             ButtonBinLocation.Enabled = false;
         }

@@ -115,7 +115,7 @@ namespace BXPPSMobilePDCClient.Screens
                 TextUser2.Left = TextUser1.Left = TextBinLocation.Left = TextSSCC.Left = TextBatch2.Left = TextBestBefore.Left = TextCompletedTotalQuantity.Left = TextOperation.Left +
                     TextItem.Width + TextOperation.Padding.Right;
 
-                TextRejectedTotalQuantity.Left = TextCompletedTotalQuantity.Left; ;
+                TextRejectedTotalQuantity.Left = TextCompletedTotalQuantity.Left;
 
                 // The totals use a shorter label than the left boxes, so they are narrowed by the
                 // label difference: 504 - (300 - 80) = 284.

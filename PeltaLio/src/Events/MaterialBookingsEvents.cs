@@ -133,7 +133,7 @@ namespace PeltaLio.Events
 				}
 				using (PDCService service = new PDCService())
 				{
-					ScannedEmployee = service.Instance.GetEmployeeDetails(BLRequestCtx, employeeID); ;
+					ScannedEmployee = service.Instance.GetEmployeeDetails(BLRequestCtx, employeeID);
 					if (ScannedEmployee == null)
 					{
 						Screen.ClearEmployeeField();
