@@ -142,7 +142,7 @@ namespace BXPPSMobilePDCClient.Screens
 
                     // Only a DateTime later than 1899-12-30 is shown. Earlier or non-DateTime
                     // values leave the previous content in place.
-                    if (value is DateTime && (DateTime)value > new DateTime(1899, 12, 30))
+                    if (value is DateTime && (DateTime)value > AppLogic.Me.NULL_DATE)
                         this.TextAttributeValue.Value = value;
                     return;
 
