@@ -81,8 +81,7 @@ namespace BXPPSMobilePDCClient.Screens
 				// Worked example: with DataSerials 932 wide, bin left is 466; for padding 0 and
 				// serial left 3, both columns become 463 wide. The serial column ends exactly
 				// where the bin column begins.
-				int serialNumberDataElementWidth = DataRepeaterSerialNumber.Width = DataRepeaterBinLocationName.Left + DataRepeaterBinLocationName.Padding.Left - DataRepeaterSerialNumber.Left;
-				DataRepeaterBinLocationName.Width = serialNumberDataElementWidth;
+				DataRepeaterBinLocationName.Width = DataRepeaterSerialNumber.Width = DataRepeaterBinLocationName.Left + DataRepeaterBinLocationName.Padding.Left - DataRepeaterSerialNumber.Left;
 			}
 		}
 		#endregion
