@@ -229,8 +229,8 @@ namespace BXPPSMobilePDCClient.Screens
                 // column blank instead of aborting the whole list.
                 try
                 {
-                    // The translation key is the prefix followed by the code, so a code of 3 looks
-                    // up "PDCBookingCode3".
+                    // The translation key is the prefix followed by the code's name, so StartSetup
+                    // looks up "PDCBookingCodeStartSetup".
                     pdcBooking.UIPDCBookingCode = ControlDefaults.GetTranslatedText("PDCBookingCode" + pdcBooking.PDCBookingCode.ToString());
                 }
                 catch

@@ -68,7 +68,7 @@ namespace BXPPSMobilePDCClient.Screens
         #region Events
         /// <summary>
         /// OnLoad runs first so the app logic can call ShowOrHidePmxFields before the split button
-        /// copies the bin location's visibility below; moving this call after line 75 would show
+        /// copies the bin location's visibility below; moving this call after that copy would show
         /// Split on the wrong screen type.
         /// </summary>
         public override void OnScreenLoad()
