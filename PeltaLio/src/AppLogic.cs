@@ -149,8 +149,7 @@ namespace PeltaLio
             }
             using (PDCService pdcService = new PDCService())
             {
-                AdminInfo adminInfo = pdcService.Instance.GetStartUpConfiguration(BLRequestCtx);
-                this.AdminInfo = adminInfo;
+                this.AdminInfo = pdcService.Instance.GetStartUpConfiguration(BLRequestCtx);
                 ServerVersion = new Version(AdminInfo.ServerVersionMajor, AdminInfo.ServerVersionMinor, AdminInfo.ServerVersionBuild, AdminInfo.ServerVersionRevision);
                 if (ClientVersion.Major != ServerVersion.Major || ClientVersion.Minor != ServerVersion.Minor)
                     throw new ServerException(string.Format("Server version ({0}.{1}.{2}.{3}) is not compatible with client version ({4}.{5}.{6}.{7})", ServerVersion.Major, ServerVersion.Minor, ServerVersion.Build, ServerVersion.Revision, ClientVersion.Major, ClientVersion.Minor, ClientVersion.Build, ClientVersion.Revision));
@@ -179,9 +178,7 @@ namespace PeltaLio
         }
         UserQueryResults ICustomServiceFunctions.ExecuteUserQuery(UserQueryRequest uqparams)
         {
-            UserQueryResults uqResult = null;
-            using (PDCService pdcService = new PDCService()) uqResult = pdcService.Instance.Customization_ExecuteUserQuery(BLRequestCtx, uqparams);
-            return uqResult;
+            using (PDCService pdcService = new PDCService()) return pdcService.Instance.Customization_ExecuteUserQuery(BLRequestCtx, uqparams);
         }
         #endregion ICustomServiceFunctions implementation
 
@@ -908,22 +905,19 @@ namespace PeltaLio
         {
             get
             {
-                DateTime result = DateTime.Now;
+                DateTime result;
                 using (PDCService pdcService = new PDCService())
                 {
                     result = pdcService.Instance.GetServerTime(BLRequestCtx).Value;
                 }
-                // Local time is only a fallback declaration; the server value replaces it, and a
-                // missing server value throws on Value. The result is always returned in UTC.
+                // A missing server value throws on Value. The result is always returned in UTC.
                 return result.ToUniversalTime();
             }
         }
 
         public UserPrintingResults UserPrinting(UserPrintingRequest printData)
         {
-            UserPrintingResults uprResult = null;
-            using (PDCService pdcService = new PDCService()) uprResult = pdcService.Instance.UserPrinting(BLRequestCtx, printData);
-            return uprResult;
+            using (PDCService pdcService = new PDCService()) return pdcService.Instance.UserPrinting(BLRequestCtx, printData);
         }
 
         internal void GetExtendedTerminalConfigurationFromServer()
@@ -1080,7 +1074,7 @@ namespace PeltaLio
         {
             using (PDCService pdcService = new PDCService())
             {
-                Boolean quit = pdcService.Instance.Quit(BLRequestCtx); //ignore response
+                pdcService.Instance.Quit(BLRequestCtx); //ignore response
             }
         }
 

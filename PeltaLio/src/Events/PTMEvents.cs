@@ -293,7 +293,6 @@ namespace PeltaLio.Events
 				//Wipe out selected employee and the screen
 				AL.PTMEmployee = null;
 				PTMReason = null;
-				PTMReason = null;
 				Screen.CloseScreen();
 			}
 

@@ -101,9 +101,6 @@ namespace PeltaLio.Events
         {
             try
             {
-                // Saving the previous value here does not change any later step in this method.
-                var oldOperationId = ScannedOperation == null ? "" : ScannedOperation.ScannedOperationID;
-
                 // An empty scan resets the operation and both work-center values, so later starts
                 // fail with the "first" messages.
                 if (string.IsNullOrEmpty(operationID))
