@@ -1028,16 +1028,16 @@ namespace PeltaLio
 
         internal bool CheckBinLocationsHaveSameWarehouse(List<PDCBinLocation> binLocations)
         {
-            String binTmp = null;
+            String previousWarehouseCode = null;
             foreach (PDCBinLocation binLocation in binLocations)
             {
-                String binLocationCode = GetBinLocationByCode(binLocation.BinLocationName).WarehouseCode;
-                if (binTmp != null && binTmp != binLocationCode)
+                String warehouseCode = GetBinLocationByCode(binLocation.BinLocationName).WarehouseCode;
+                if (previousWarehouseCode != null && previousWarehouseCode != warehouseCode)
                 {
                     UIConnector.ShowWarningMessage(UIConnector.TranslateText("BinLocationsMustHaveSameWarehouse", binLocation.BinLocationName));
                     return false;
                 }
-                binTmp = binLocationCode;
+                previousWarehouseCode = warehouseCode;
             }
             return true;
         }
@@ -1058,14 +1058,14 @@ namespace PeltaLio
             }
             else if (product.IsBatch)
             {
-                Decimal quantitySerialBatchTwEcked = 0;
+                Decimal serialBatchQuantity = 0;
                 foreach (PDCSerialBatch pdcSerialBatch in product.SerialBatchNumbers)
                 {
-                    quantitySerialBatchTwEcked += pdcSerialBatch.Quantity;
+                    serialBatchQuantity += pdcSerialBatch.Quantity;
                 }
                 // Batch products need the batch quantities to add up exactly to good plus
                 // rejected.
-                return (quantitySerialBatchTwEcked != (product.CompletedQuantity + product.RejectedQuantity));
+                return (serialBatchQuantity != (product.CompletedQuantity + product.RejectedQuantity));
             }
             return false;
         }

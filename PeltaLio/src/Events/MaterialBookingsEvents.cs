@@ -40,7 +40,7 @@ namespace PeltaLio.Events
 				Rejected = false;
 				// The unapproved flag starts true and the screen checkbox is set to match, so the
 				// first query returns today's unapproved bookings.
-				MUnapproved = true;
+				Unapproved = true;
 				Processed = false;
 				Screen.SetUnapprovedField(true);
 			}
@@ -214,7 +214,7 @@ namespace PeltaLio.Events
 						ScannedEmployee == null ? 0 : ScannedEmployee.EmpNumber,
 						DateFrom,
 						DateTo,
-						MUnapproved,
+						Unapproved,
 						Approved,
 						Rejected,
 						Processed);
@@ -289,11 +289,11 @@ namespace PeltaLio.Events
 			}
 		}
 
-		private bool m_MUnapproved;
-		private bool MUnapproved
+		private bool m_Unapproved;
+		private bool Unapproved
 		{
-			get { return m_MUnapproved; }
-			set { m_MUnapproved = value; }
+			get { return m_Unapproved; }
+			set { m_Unapproved = value; }
 		}
 		private bool m_Approved;
 		private bool Approved
@@ -327,7 +327,7 @@ namespace PeltaLio.Events
 		}
 		public void OnSetUnapprovedChecked(bool value)
 		{
-			MUnapproved = value;
+			Unapproved = value;
 		}
 
 		public void OnOpenEmployeeCFL()

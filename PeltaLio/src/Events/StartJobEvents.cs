@@ -440,16 +440,16 @@ namespace PeltaLio.Events
                     if (ScannedOperation.SetupTimeInSeconds > 0)
                     {
                         //Setup
-                        var setupTimeInSeconds = Convert.ToDouble(ScannedOperation.SetupTimeInSeconds) + Convert.ToDouble(ScannedOperation.JobTimeInSeconds);
+                        var setupAndJobTimeInSeconds = Convert.ToDouble(ScannedOperation.SetupTimeInSeconds) + Convert.ToDouble(ScannedOperation.JobTimeInSeconds);
                         // Backdates the setup start by setup plus job time, so the setup booking
                         // opens that far before now. Example: setup 600 s, job 1200 s at 10:30:00
                         // gives 10:00:00. The date part is taken from the shifted moment, so a
                         // shift across midnight moves the booking to the previous day.
-                        pdcBooking.Date = currentDateTime.AddSeconds(-setupTimeInSeconds).Date;
+                        pdcBooking.Date = currentDateTime.AddSeconds(-setupAndJobTimeInSeconds).Date;
                         // Time of day is the shifted moment minus its own midnight, a TimeSpan
                         // from 0 up to just under 24 hours. It pairs with Date in the line above
                         // to give one instant.
-                        pdcBooking.Time = currentDateTime.AddSeconds(-setupTimeInSeconds) - currentDateTime.AddSeconds(-setupTimeInSeconds).Date;
+                        pdcBooking.Time = currentDateTime.AddSeconds(-setupAndJobTimeInSeconds) - currentDateTime.AddSeconds(-setupAndJobTimeInSeconds).Date;
                         AL.CreatedPDCBookings.Add(pdcBooking);
 
                         //Logoff
