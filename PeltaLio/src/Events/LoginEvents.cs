@@ -62,7 +62,7 @@ namespace PeltaLio.Events
 		    if (AL.ExtendedTerminalConfiguration.SimpleJobCompletionOnly)
 		        Screen.SetMainMenuButtonEnabled(false);
 		    else
-                Screen.SetMainMenuButtonEnabled(AL.Configuration.PTMEnabled || AL.Configuration.QCEnabled || AL.Configuration.WMEnabled || AL.Configuration.WCJEnabled || AL.Configuration.WCTEnabled ? true : false);
+                Screen.SetMainMenuButtonEnabled(AL.Configuration.PTMEnabled || AL.Configuration.QCEnabled || AL.Configuration.WMEnabled || AL.Configuration.WCJEnabled || AL.Configuration.WCTEnabled);
 
 			if (AL.Configuration.LoginTextIsPasswordProtected) 
 				Screen.SetLoginTextToPasswordProtected();

@@ -48,7 +48,7 @@ namespace PeltaLio.Events
 
 				// The main menu button is enabled only when some module other than QC is enabled,
 				// since QC alone has nothing to go back to.
-				Screen.SetMainMenuButtonEnabled(AL.Configuration.PDCEnabled || AL.Configuration.PTMEnabled || AL.Configuration.WMEnabled || AL.Configuration.WCJEnabled || AL.Configuration.WCTEnabled ? true : false);
+				Screen.SetMainMenuButtonEnabled(AL.Configuration.PDCEnabled || AL.Configuration.PTMEnabled || AL.Configuration.WMEnabled || AL.Configuration.WCJEnabled || AL.Configuration.WCTEnabled);
 
 
 				if (AL.Configuration.LoginTextIsPasswordProtected) 
