@@ -131,6 +131,8 @@ namespace Tests
             Click("ButtonBatchAttributes");
             Focus("DataBatchAttributes", a => ((BatchAttribute)a).Code == "GRADE");
             Click("ButtonSetValue");
+            Field<BxDataRepeater>(Active, "DataBatchAttributeValidValues").FocusedItem = null;
+            Assert.That(Field<BxLabelledTextBox>(Active, "TextAttributeValue").Text, Is.Empty, "no value focused");
             Focus("DataBatchAttributeValidValues", v => ((BatchAttributeValidValue)v).Key == "B");
             Click("ButtonSetValue");
             Focus("DataBatchAttributes", a => ((BatchAttribute)a).Code == "EXPIRY");

@@ -175,9 +175,8 @@ namespace BXPPSMobilePDCClient.Screens
 
         private void DataBatchAttributeValidValues_FocusedChanged(object sender, EventArgs e)
         {
-            // FocusedItem is cast with "as", so a focus change to something that is not a
-            // BatchAttributeValidValue gives null, and reading SelectedItem.Value below then
-            // throws.
+            // FocusedItem is cast with "as", so a focus change to no item, or to something that
+            // is not a BatchAttributeValidValue, gives null and leaves the value box empty.
             this.SelectedItem = this.DataBatchAttributeValidValues.FocusedItem as BatchAttributeValidValue;
 
             // The app logic is told first, then the value box is switched to Text so the picked
@@ -185,7 +184,7 @@ namespace BXPPSMobilePDCClient.Screens
             this.ScreenEvents.OnSetSelectedItem(this.SelectedItem);
 
             this.TextAttributeValue.ValueType = BXMobileClientFramework.Utilities.Types.Text;
-            this.TextAttributeValue.Value = this.SelectedItem.Value;
+            this.TextAttributeValue.Value = this.SelectedItem?.Value;
         }
 
         public void SetSelectedListItem(BatchAttributeValidValue selectedItem)
