@@ -264,6 +264,7 @@ namespace Tests
             PDCBooking booking = Book();
             Assert.That(Material(booking, "M-GREASE").SerialBatchNumbers.Select(s => $"{s.SerialBatchNumber}@{s.BinLocationName}:{s.Quantity:0.##}"),
                 Is.EqualTo(new[] { "GR-2401@WH01-B01:0.2", "GR-2401@WH01-A02:0.1" }));
+            Assert.That(Material(booking, "M-GREASE").BinLocations.Select(b => $"{b.BinLocationName}:{b.Quantity:0.##}"), Is.EqualTo(new[] { "WH01-B01:0.2", "WH01-A02:0.1" }));
             Assert.That(Stock("GR-2401", "WH01-B01"), Is.EqualTo(4.8m));
             Assert.That(Stock("GR-2401", "WH01-A02"), Is.EqualTo(1.9m));
         }

@@ -272,6 +272,7 @@ namespace Tests
             PDCBooking stored = Send();
             Assert.That(stored.RejectedQuantity, Is.EqualTo(2));
             Assert.That(Numbers(stored.MainProduct), Is.EqualTo(":3@WH01-A01 :2@WH01-A02"));
+            Assert.That(stored.MainProduct.BinLocations.Select(b => $"{b.BinLocation}:{b.Quantity:0.##}"), Is.EqualTo(new[] { "1:3", "2:2" }));
             Assert.That(Quantities(stored.ByProducts[0]), Is.EqualTo("0.6/0@WH01-B01"));
         }
     }

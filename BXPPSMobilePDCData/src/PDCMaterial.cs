@@ -15,6 +15,7 @@ namespace BXPPSMobilePDCData
         private decimal quantity;
         private int binLocation;
         private string binLocationName;
+        private List<PDCBinLocation> binLocations = new List<PDCBinLocation>();
         private List<PDCSerialBatch> serialBatchNumbers = new List<PDCSerialBatch>();
         private string uiQuantityUsage;
         private string uiOrigin;
@@ -64,6 +65,14 @@ namespace BXPPSMobilePDCData
         {
             get => binLocationName;
             set => binLocationName = value;
+        }
+        /// <summary>
+        /// The bins of the serial/batch numbers with their summed quantities.
+        /// </summary>
+        public List<PDCBinLocation> BinLocations
+        {
+            get => binLocations;
+            set => binLocations = value;
         }
         public List<PDCSerialBatch> SerialBatchNumbers
         {

@@ -22,6 +22,7 @@ namespace BXPPSMobilePDCData
         private List<PDCSerialBatch> serialBatchNumbers = new List<PDCSerialBatch>();
         private int binLocation;
         private string binLocationName;
+        private List<PDCBinLocation> binLocations = new List<PDCBinLocation>();
         private string uiCompletedQuantity;
         private string sscc;
         public string ProductCode
@@ -101,6 +102,14 @@ namespace BXPPSMobilePDCData
         {
             get => binLocationName;
             set => binLocationName = value;
+        }
+        /// <summary>
+        /// The bins of the serial/batch numbers with their summed quantities.
+        /// </summary>
+        public List<PDCBinLocation> BinLocations
+        {
+            get => binLocations;
+            set => binLocations = value;
         }
         public string UICompletedQuantity
         {

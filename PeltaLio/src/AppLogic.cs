@@ -536,7 +536,7 @@ namespace PeltaLio
 
             // Quantities of serial or batch entries that share a bin location are summed; every
             // distinct bin must belong to the same warehouse as the first one, and the first
-            // mismatch warns and stops.
+            // mismatch warns and stops. Otherwise the bins become the product's.
             foreach (PDCSerialBatch pdcSerialBatch in SerialBatchPickerCurrentProduct.SerialBatchNumbers)
             {
                 if (!String.IsNullOrEmpty(pdcSerialBatch.BinLocationName))
@@ -571,6 +571,7 @@ namespace PeltaLio
                     }
                 }
             }
+            SerialBatchPickerCurrentProduct.BinLocations = pdcBinLocationList;
         }
 
         internal void CollectPDCBinLocationsForCurrentMaterial()
@@ -613,6 +614,7 @@ namespace PeltaLio
                     }
                 }
             }
+            SerialBatchPickerCurrentMaterial.BinLocations = pdcBinLocationList;
         }
 
         internal void PerformPDCBookingForMaterials()

@@ -9,8 +9,9 @@ namespace PeltaLio.Events
 {
 	/// <summary>
 	/// Implementation of the IProductBinLocationPickerAdvEvents: splits the good quantity of a
-	/// product without serial or batch numbers over bins of its warehouse. PDCProduct has no list
-	/// of bins, so each bin goes to the product as a serial/batch row without a number.
+	/// product without serial or batch numbers over bins of its warehouse. Each bin goes to the
+	/// product as a serial/batch row without a number, from which Done on the products screen
+	/// collects the product's bin locations.
 	/// </summary>
 	public class ProductBinLocationPickerAdvEvents : EventsBase, IProductBinLocationPickerAdvEvents
 	{
