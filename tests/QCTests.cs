@@ -61,6 +61,7 @@ namespace Tests
             LoginToQC("E1003");
             Assert.That(Rows<OperationToQC>("DataOperations").Select(q => q.UIProdOrderInfo + " " + q.UIEmployeeDeliveryDocNum),
                 Is.EqualTo(new[] { "#1001 501-2 Ben Carter (1002)", "#1003 503-1 Anna Berger (1001)", "#1003 503-2 #7001", "#1003 503-2 #7101" }));
+            Assert.That(Rows<OperationToQC>("DataOperations")[0].UIQuantityInfo, Is.EqualTo("Open: 4.00 of 10.00 planned"));
 
             OpenFromMenu("GALV", 7101);
             Assert.That(Text("TextWorkCenter"), Does.StartWith("S200"));

@@ -127,9 +127,7 @@ namespace BXPPSMobilePDCClient.Screens
                     // negative number.
                     op.UIWaitingTime = (Convert.ToInt32((DateTime.Now - (op.DocDate + op.DocTime)).TotalMinutes)).ToUIString(Types.Numeric,UoMAlignment.Right,L.MinuteAbbreviation);
                     op.UIProdOrderInfo = $"#{op.ProductionOrderDocNum} {op.ProductionOrderDocEntry}-{op.ProductionOrderOperationLineNum}";
-                    // Open quantity is passed as both values of the format, so the planned part
-                    // shows the open quantity too.
-                    op.UIQuantityInfo = L.QuantityOpenAndPlannedFormat(op.OpenQuantity.ToUIString(Types.Quantity, UoMAlignment.None, null), op.OpenQuantity.ToUIString(Types.Quantity, UoMAlignment.None, null));
+                    op.UIQuantityInfo = L.QuantityOpenAndPlannedFormat(op.OpenQuantity.ToUIString(Types.Quantity, UoMAlignment.None, null), op.PlannedQuantity.ToUIString(Types.Quantity, UoMAlignment.None, null));
                     op.UIWorkCenterSupplierInfo = op.IsInhouse ? op.WorkCenterCode + " - " + op.WorkCenterName : op.SupplierCode + " - " + op.SupplierName;
                     op.UIOperationInfo = op.OperationCode + " - " + op.OperationName;
                     op.UIDocDateTime = op.DocDate.ToUIString() + " " + op.DocTime.ToUIString();

@@ -17,6 +17,7 @@ namespace BXPPSMobilePDCData
         private string productCode;
         private string productName;
         private decimal openQuantity;
+        private decimal plannedQuantity;
         private DateTime docDate;
         private TimeSpan docTime;
         private string workCenterCode;
@@ -80,6 +81,11 @@ namespace BXPPSMobilePDCData
         {
             get => openQuantity;
             set => openQuantity = value;
+        }
+        public decimal PlannedQuantity
+        {
+            get => plannedQuantity;
+            set => plannedQuantity = value;
         }
         public DateTime DocDate
         {

@@ -64,6 +64,7 @@ namespace PDCServer
                     q.OperationName = op.OperationName;
                     q.ProductCode = op.MainProductCode;
                     q.ProductName = op.MainProductName;
+                    q.PlannedQuantity = op.PlannedQuantity;
                 }
                 if (q.IsInhouse)
                 {
